@@ -3,9 +3,7 @@ using System.Drawing;
 
 using System.Windows.Forms;
 using System.IO;
-using AlSkin.AlPublic;
 using System.Text.RegularExpressions;
-using AlSkin.AlDgv;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Management;
 using System.ServiceModel;

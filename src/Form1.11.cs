@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using AlSkin.AlForm;
-using AlSkin.AlGraphics;
 using System.IO;
 using System.Xml;
 using System.Data.OleDb;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Xml.Serialization;
 using AlSkin.AlForm;
-using _3DWinner.Service1;
 
 namespace _3DWinner
 {

@@ -7,10 +7,6 @@ using System.Threading;
 using AlSkin.AlForm;
 using System.Data.SqlClient;
 using System.ServiceModel;
-using WebChat;
-using _3DWinner.KjhmxxService;
-using _3DWinner.Common.Helpers;
-using AlSkin.AlControl;
 
 namespace _3DWinner
 {

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using BaseProcess;
 using System.Data;
 using AlSkin.AlForm;
 using System.ServiceModel;
 using System.Management;
 using System.Drawing.Printing;
 using System.Windows.Forms.DataVisualization.Charting;
-using Processon;
-using Processon.ServiceReference;
 using System.Data.OleDb;
 namespace _3DWinner
 {

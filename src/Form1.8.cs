@@ -9,7 +9,7 @@ using System.Management;
 
 namespace _3DWinner
 {
-    public partial class Form1 : AlForm.AlBaseForm
+    public partial class Form1 : AlSkin.AlForm.AlBaseForm
     {
  
         /// <summary>

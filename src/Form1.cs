@@ -1,4 +1,3 @@
-using AlSkin.Logic;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace _3DWinner.Tests
+{
+    /// <summary>Drives the program's forms as a user would: clicks their buttons and answers their modal dialogs.</summary>
+    internal static class Ui
+    {
+        public static T Control<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>Shows the form (if needed) and clicks the named button.</summary>
+        public static void Click(Form form, string button)
+        {
+            if (!form.Visible) form.Show();
+            Control<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>The text of a message box, or null where the form is not one.</summary>
+        public static string MessageText(Form form)
+        {
+            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text == null ? null : (string)text.GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs the action; every modal form that opens meanwhile is handed to the answer function
+        /// (on the UI thread), which closes it. Message boxes are answered with the result it returns;
+        /// other forms it handles itself and returns DialogResult.None. Returns the texts of all message boxes.
+        /// </summary>
+        public static List<string> Answering(Action action, Func<Form, DialogResult> answer)
+        {
+            List<string> messages = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || !f.Visible || seen.Contains(f)) continue;
+                    seen.Add(f);
+                    string text = MessageText(f);
+                    if (text != null) messages.Add(text);
+                    DialogResult result = answer(f);
+                    if (result != DialogResult.None) f.DialogResult = result;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        /// <summary>Runs the action, answering every message box with OK and closing any other modal form.</summary>
+        public static List<string> Messages(Action action)
+        {
+            return Answering(action, f => DialogResult.OK);
+        }
+    }
+}
