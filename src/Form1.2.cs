@@ -197,9 +197,7 @@ namespace _3DWinner
             if (int.Parse(stringList[index]) == 0)
               this.sim_dgv.Rows[0].Cells[index].Style.BackColor = Color.Red;
           }
-          // This call gets the unshifted column minus 2, so for tens and units it receives 10..19
-          // or 20..29 rather than the plain digit.
-          this.hqxqchtj_dgv.DataSource = (object)sim.NextSimRedCount(e.ColumnIndex - 2);
+          this.hqxqchtj_dgv.DataSource = (object)sim.NextSimRedCount(columnIndex - 2);
           // Trim the chosen position's history to the same showCount window as redAllNo.
           intList.RemoveRange(0, intList.Count - showCount);
           this.simblue2_dgv.DataSource = (object)sim.SimWeiCount(columnIndex - 2, intList);

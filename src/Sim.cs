@@ -40,20 +40,20 @@ namespace _3DWinner
         }
 
         /// <summary>
-        /// 下期出号: no is position*10 + digit (0-9 百位, 10-19 十位, 20-29 个位). After each draw
-        /// with that digit at that position, the digit at the same position in the next draw is
-        /// counted: one row, columns "0" to "9".
+        /// 下期出号: after each draw in which the digit came out, the digit at the same position in
+        /// the next draw is counted: one row, columns "0" to "9".
         /// </summary>
         public DataTable NextSimRedCount(int no)
         {
-            int wei = no / 10;
-            int shu = no % 10;
             int[] count = new int[10];
             for (int i = 0; i + 1 < RedList.Count / 3; i++)
             {
-                if (RedList[i * 3 + wei] == shu)
+                for (int wei = 0; wei < 3; wei++)
                 {
-                    count[RedList[(i + 1) * 3 + wei]]++;
+                    if (RedList[i * 3 + wei] == no)
+                    {
+                        count[RedList[(i + 1) * 3 + wei]]++;
+                    }
                 }
             }
             DataTable dt = new DataTable();

@@ -45,8 +45,8 @@ namespace _3DWinner.Tests
 
             Sim sim = new Sim { RedList = new List<int> { 1, 2, 3, 1, 1, 5, 4, 1, 6, 7, 8, 1 } };
             Assert.Equal(new[] { "0", "1", "1", "1", "1", "1", "1", "1", "1", "0" }, sim.SimCount(1));
-            // 11 is 十位 1: followed by 十位 1 once and 8 once.
-            Assert.Equal(new object[] { "0", "1", "0", "0", "0", "0", "0", "0", "1", "0" }, sim.NextSimRedCount(11).Rows[0].ItemArray);
+            // 1 is followed at its position by 1 and 4 (百位), 1 and 8 (十位); the last draw has no next.
+            Assert.Equal(new object[] { "0", "2", "0", "0", "1", "0", "0", "0", "1", "0" }, sim.NextSimRedCount(1).Rows[0].ItemArray);
             DataRow all = sim.SimBlueCount(1).Rows[0];
             Assert.Equal(new object[] { "5", "-1", "0", "0", "-0.2", "0 0 -1 0 0" }, all.ItemArray);
             DataRow gewei = sim.SimWeiCount(5, new List<int> { 3, 5, 6, 1 }).Rows[0];
