@@ -9,5 +9,6 @@ command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}"
 fi
+export MONO_IOMAP=all
 dotnet build 3DWinner.slnx
 xvfb-run -a dotnet test 3DWinner.slnx --no-build
