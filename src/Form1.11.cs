@@ -475,7 +475,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [ac],count(*) as '次数' from [规律] group by [ac] order by '次数' asc");
+                string sql = string.Format("select [AC值],count(*) as '次数' from [规律] group by [AC值] order by '次数' asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);

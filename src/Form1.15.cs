@@ -143,10 +143,10 @@ namespace _3DWinner
                 sqqhtwsh1_cb.Text = datalist[26].Split(',')[1];//定数
                 sqqhtwsh2_cb.Text = datalist[26].Split(',')[2];//定数
                 sqqhtwshrc_cb.Checked = Convert.ToBoolean(datalist[26].Split(',')[3]);//上期前后容错
-                sqqhtwshqy_cb.Checked = Convert.ToBoolean(datalist[27].Split(',')[0]);//上期时间启用
+                sqsjtwshqy_cb.Checked = Convert.ToBoolean(datalist[27].Split(',')[0]);//上期时间启用
                 sqsjtwsh1_cb.Text = datalist[27].Split(',')[1];//定数
                 sqsjtwsh2_cb.Text = datalist[27].Split(',')[2];//定数
-                sqqhtwshrc_cb.Checked = Convert.ToBoolean(datalist[27].Split(',')[3]);//上期时间容错
+                sqsjtwshrc_cb.Checked = Convert.ToBoolean(datalist[27].Split(',')[3]);//上期时间容错
                 // Lines 28 and 29 carry three fields instead: enabled, a single value, tolerance.
                 ojbqy_cb.Checked = Convert.ToBoolean(datalist[28].Split(',')[0]);//偶极比启用
                 oujibi_tb.Text = datalist[28].Split(',')[1];//定数

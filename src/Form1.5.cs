@@ -564,13 +564,13 @@ namespace _3DWinner
                                 int pts = (int)(simlastfive.tongweishu(q1sq5, daima));
 
 
-                                if (zusqy_cb.Checked)
+                                if (twhqy_cb.Checked)
                                 {
                                     if (tongweihao1 <= pts && pts <= tongweihao2)
                                     { }
                                     else
                                     {
-                                        if (zusrc_cb.Checked)
+                                        if (twhrc_cb.Checked)
                                             jishuqi6++;
                                         else
                                             continue;
@@ -1150,13 +1150,13 @@ namespace _3DWinner
                         int pts = (int)(simlastfive.tongweishu(q1sq5, daima));
 
 
-                        if (zusqy_cb.Checked)
+                        if (twhqy_cb.Checked)
                         {
                             if (tongweihao1 <= pts && pts <= tongweihao2)
                             { }
                             else
                             {
-                                if (zusrc_cb.Checked)
+                                if (twhrc_cb.Checked)
                                     jishuqi6++;
                                 else
                                     continue;

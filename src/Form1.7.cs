@@ -145,10 +145,10 @@ namespace _3DWinner
                 sqqhtwsh1_cb.Text = (vs[26].Split(','))[1];
                 sqqhtwsh2_cb.Text = (vs[26].Split(','))[2];
                 sqqhtwshrc_cb.Checked = Convert.ToBoolean((vs[26].Split(','))[3]);
-                sqqhtwshqy_cb.Checked = Convert.ToBoolean((vs[27].Split(','))[0]);
+                sqsjtwshqy_cb.Checked = Convert.ToBoolean((vs[27].Split(','))[0]);
                 sqsjtwsh1_cb.Text = (vs[27].Split(','))[1];
                 sqsjtwsh2_cb.Text = (vs[27].Split(','))[2];
-                sqqhtwshrc_cb.Checked = Convert.ToBoolean((vs[27].Split(','))[3]);
+                sqsjtwshrc_cb.Checked = Convert.ToBoolean((vs[27].Split(','))[3]);
                 // Lines 28 and 29 carry a single value, so the layout is "enabled,value,tolerance"
                 // and index 2 is the tolerance switch, for example "True,2:1,False".
                 ojbqy_cb.Checked = Convert.ToBoolean((vs[28].Split(','))[0]);

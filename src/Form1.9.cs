@@ -176,7 +176,7 @@ namespace _3DWinner
 
         private void 联系客服ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("http://wpa.qq.com/msgrd?V=1&amp;Uin=YOUR_QQ_UIN&amp;Site=www.caipiao-tools.example&amp;Menu=yes");
+            Process.Start("http://wpa.qq.com/msgrd?V=1&Uin=YOUR_QQ_UIN&Site=www.caipiao-tools.example&Menu=yes");
         }
 
         private void 加入官网QQ群ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1049,7 +1049,7 @@ namespace _3DWinner {
             fwf1_btn.TabIndex = 177;
             fwf1_btn.Text = "F1";
             fwf1_btn.UseVisualStyleBackColor = true;
-            fwf1_btn.Click += new System.EventHandler(wwf1_btn_Click);
+            fwf1_btn.Click += new System.EventHandler(fwf1_btn_Click);
             // 
             // flowLayoutPanel2
             // 
