@@ -3,7 +3,8 @@
 // in the code keeps its host name and arrives here whole; the path picks the page.
 //   usage: mono WebSite.exe PORT STATE-FOLDER    (PORT 0 picks a free port)
 // It prints "listening on PORT" once it answers. The parts are the classes implementing IPart in
-// this assembly (Data, SignIn, Billing, Ads, DrawDetails, Forum); a part is one more such file.
+// this assembly (Data, SignIn, Billing, Ads, DrawDetails, Forum, Recommendations); a part is one
+// more such file.
 using System;
 using System.Linq;
 using System.Net;
