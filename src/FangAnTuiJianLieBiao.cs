@@ -165,13 +165,13 @@ namespace _3DWinner
       }
       else if (this.result_dgv.Rows[e.RowIndex].Cells["GouMaiRen"].Value.ToString().Contains(this.username))
       {
-        TuiJianHaoMa tuiJianHaoMa = new TuiJianHaoMa();
-        tuiJianHaoMa.path = this.path;
-        tuiJianHaoMa.issue = this.issue;
-        tuiJianHaoMa.id = this.result_dgv.Rows[e.RowIndex].Cells["ID"].Value.ToString().Trim();
-        tuiJianHaoMa.qihao = this.result_dgv.Rows[e.RowIndex].Cells["期号"].Value.ToString().Trim();
-        tuiJianHaoMa.tuijianren = this.result_dgv.Rows[e.RowIndex].Cells["推荐人"].Value.ToString().Trim();
-        int num = (int) tuiJianHaoMa.ShowDialog();
+        TuiJianFangAnYuLan anYuLan = new TuiJianFangAnYuLan();
+        anYuLan.path = this.path;
+        anYuLan.issue = this.issue;
+        anYuLan.id = this.result_dgv.Rows[e.RowIndex].Cells["ID"].Value.ToString().Trim();
+        anYuLan.qihao = this.result_dgv.Rows[e.RowIndex].Cells["期号"].Value.ToString().Trim();
+        anYuLan.tuijianren = this.result_dgv.Rows[e.RowIndex].Cells["推荐人"].Value.ToString().Trim();
+        int num = (int) anYuLan.ShowDialog();
       }
       else if (MessageBox.Show("该推荐方案售价【" + this.result_dgv.Rows[e.RowIndex].Cells["价格(元)"].Value.ToString().Trim() + "元】,购买之后即可查看到推荐号码！是否购买？", "提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
       {

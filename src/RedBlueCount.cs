@@ -57,7 +57,7 @@ namespace _3DWinner
             {
                 // Only row 0 is read. Column names are leixing2 plus the index, e.g. "Red3" for i
                 // = 3.
-                string redstr = Result.Rows[i][leixing2 + i].ToString();
+                string redstr = Result.Rows[0][leixing2 + i].ToString();
                 series.Points.AddXY(i, redstr);
                 if (red != null && red != "")
                 {

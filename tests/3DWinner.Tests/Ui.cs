@@ -28,6 +28,13 @@ namespace _3DWinner.Tests
             Control<Button>(form, button).PerformClick();
         }
 
+        /// <summary>Calls the form's own event handler, e.g. a grid's CellDoubleClick handler on a row.</summary>
+        public static void Handle(Form form, string handler, EventArgs e)
+        {
+            if (!form.Visible) form.Show();
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, e });
+        }
+
         /// <summary>The text of a message box, or null where the form is not one.</summary>
         public static string MessageText(Form form)
         {

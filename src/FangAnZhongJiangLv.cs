@@ -1,0 +1,13 @@
+namespace _3DWinner
+{
+    public partial class FangAnZhongJiangLv : AlSkin.AlForm.AlBaseForm
+    {
+        /// <summary>
+        /// The labels are public, so the caller fills them with the recommender's accuracy.
+        /// </summary>
+        public FangAnZhongJiangLv()
+        {
+            InitializeComponent();
+        }
+    }
+}
