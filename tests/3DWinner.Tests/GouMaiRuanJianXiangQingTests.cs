@@ -67,7 +67,8 @@ namespace _3DWinner.Tests
                 Ui.Control<TextBox>(login, "pwd_txt").Text = "p";
                 Ui.Messages(() => Ui.Click(login, "denglu_btn"));
                 Assert.True(login.ShiFouZhuCe);
-                Assert.Equal(DateTime.Today.AddMonths(1), login.EndDate.Date);
+                DateTime end = login.EndDate;
+                Assert.Equal(DateTime.Today.AddMonths(1), end.Date);
             }
         }
     }

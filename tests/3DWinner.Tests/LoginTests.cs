@@ -39,7 +39,8 @@ namespace _3DWinner.Tests
                 Assert.Equal("2026-01-02 03:04:05", login.RegDate);
                 Assert.Equal("2", login.LoginCount);
                 Assert.Equal(new DateTime(2026, 3, 1), login.EndDate);
-                Assert.Equal(DateTime.Today, login.StartDate.Date);
+                DateTime start = login.StartDate;
+                Assert.Equal(DateTime.Today, start.Date);
                 Assert.Equal("10086", login.MyQQ);
             }
         }
