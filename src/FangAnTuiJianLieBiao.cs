@@ -70,7 +70,8 @@ namespace _3DWinner
       webClient1.DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=1");
       XmlDocument xmlDocument = new XmlDocument();
       string str = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-      xmlDocument.Load(XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
+      using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+        xmlDocument.Load(xmlReader);
       DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
       dataTable.Columns["QiHao"].ColumnName = "期号";
       dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
@@ -99,7 +100,8 @@ namespace _3DWinner
       new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=" + str1);
       XmlDocument xmlDocument = new XmlDocument();
       string str2 = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-      xmlDocument.Load(XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/fangan/" + str1 + ".xml?" + str2, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
+      using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/fangan/" + str1 + ".xml?" + str2, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+        xmlDocument.Load(xmlReader);
       DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
       dataTable.Columns["QiHao"].ColumnName = "期号";
       dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
@@ -250,7 +252,8 @@ namespace _3DWinner
         string str = this.result2_dgv.Rows[0].Cells[2].Value.ToString();
         XmlDocument xmlDocument = new XmlDocument();
         string str1 = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-        xmlDocument.Load(XmlReader.Create("http://www.lottery-tips.example/3dxhq/zhongjianglv/fangan/" + str + ".xml?" + str1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
+        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/zhongjianglv/fangan/" + str + ".xml?" + str1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+          xmlDocument.Load(xmlReader);
         DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
         int num = (int) new FangAnZhongJiangLv()
         {
@@ -306,7 +309,8 @@ namespace _3DWinner
         new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=1");
         XmlDocument xmlDocument = new XmlDocument();
         string str = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-        xmlDocument.Load(XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
+        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+          xmlDocument.Load(xmlReader);
         DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
         dataTable.Columns["QiHao"].ColumnName = "期号";
         dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
@@ -328,7 +332,8 @@ namespace _3DWinner
         new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianYanZheng.aspx?qihao=" + this.qishu_cb.Text);
         XmlDocument xmlDocument = new XmlDocument();
         string str = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-        xmlDocument.Load(XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganyanzheng.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
+        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganyanzheng.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+          xmlDocument.Load(xmlReader);
         DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
         dataTable.Columns["QiHao"].ColumnName = "期号";
         dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
@@ -366,7 +371,8 @@ namespace _3DWinner
     {
       XmlDocument xmlDocument = new XmlDocument();
       string str1 = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-      xmlDocument.Load(XmlReader.Create("http://www.lottery-tips.example/3dxhq/zhongjianglv/fangan/" + tuijianren + ".xml?" + str1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
+      using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/zhongjianglv/fangan/" + tuijianren + ".xml?" + str1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+        xmlDocument.Load(xmlReader);
       DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
       new FangAnZhongJiangLv();
       string str2 = dataTable.Rows[0][yuceleixing].ToString().Trim();

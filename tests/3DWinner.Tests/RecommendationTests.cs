@@ -67,6 +67,128 @@ namespace _3DWinner.Tests
             }
         }
 
+        // J39: a trial user sees fx1's shared numbers, fx1's past ones and their accuracy; a private
+        // paid item asks to buy and, unpaid, leads to the balance prompt; with a balance it is bought
+        // and then opens; another issue loads its verified list.
+        [Fact]
+        public void NumberList_History_Accuracy_BuyOrBalancePrompt_OtherIssue()
+        {
+            using (Site site = Site.Start())
+            {
+                string next = Next(site);
+                ShareNumbers(Past, "5", "8 3 4\r\n1 2 3");
+                ShareNumbers(next, "5", "4 5 6");
+                site.Get("http://www.pelrotec.example/3dxhq/Login.aspx?username=u4&pwd=p");
+                site.SetAccount("u4", "YuE", "10");
+
+                HaoMaTuiJianLieBiao form = new HaoMaTuiJianLieBiao { username = "u2", issue = next };
+                Ui.Messages(() => form.Show());
+                int row = Row(form, "fx1");
+                Assert.Equal(new[] { next + ":5.00:false" }, Rows(Grid(form, "result_dgv"), "期号", "价格(元)", "是否公开").Skip(row).Take(1));
+
+                Ui.Handle(form, "result_dgv_CellClick", new DataGridViewCellEventArgs(0, row));
+                Assert.Equal(new[] { Past + ":8 3 4,1 2 3" }, Rows(Grid(form, "result2_dgv"), "期号", "推荐号码"));
+                List<Form> opened = new List<Form>();
+                Open(form, "result2_dgv_CellDoubleClick", 0, opened);
+                Assert.Equal("8 3 4|1 2 3", Lines(Ui.Control<TextBox>(opened[0], "haoma_txt").Text));
+                Ui.Messages(() => Ui.Click(form, "zhunquelv_btn"), opened);
+                Assert.Equal(new[] { "1", "2", "1", "0", "0" }, new[] { "ycqs_lb", "yczs_lb", "shcs_lb", "lhcs_lb", "yhcs_lb" }.Select(l => Ui.Control<Label>(opened[1], l).Text));
+
+                Assert.Equal(new[] { "该推荐号码售价【5.00元】,购买之后即可查看到推荐号码！是否购买？", "您的余额不足,请先进行充值!" }, Open(form, "result_dgv_CellDoubleClick", row, opened));
+                Assert.IsType<WoDeZhangHu>(opened[2]);
+                form.Close();
+
+                HaoMaTuiJianLieBiao buyer = new HaoMaTuiJianLieBiao { username = "u4", issue = next };
+                Ui.Messages(() => buyer.Show());
+                Assert.Equal(new[] { "该推荐号码售价【5.00元】,购买之后即可查看到推荐号码！是否购买？", "购买成功!请通过【个人信息-我的账户】进行查看!" }, Open(buyer, "result_dgv_CellDoubleClick", Row(buyer, "fx1"), opened));
+                Assert.IsType<WoDeZhangHu>(opened[3]);
+                Assert.Equal(new[] { "号码获取成功！" }, Ui.Messages(() => Ui.Click(buyer, "qishu_btn")));
+                Assert.Empty(Open(buyer, "result_dgv_CellDoubleClick", Row(buyer, "fx1"), opened));
+                Assert.Equal("4 5 6", Lines(Ui.Control<TextBox>(opened[4], "haoma_txt").Text));
+
+                Ui.Control<ComboBox>(buyer, "qishu_cb").Text = Past;
+                Assert.Equal(new[] { "号码获取成功！" }, Ui.Messages(() => Ui.Click(buyer, "qishu_btn")));
+                Assert.Equal(new[] { Past + ":8 3 4,1 2 3" }, Rows(Grid(buyer, "result_dgv"), "期号", "推荐红球").Skip(Row(buyer, "fx1")).Take(1));
+                buyer.Close();
+            }
+        }
+
+        // J39, registered: all recommended numbers of the issue, and how often each digit is
+        // recommended for a chosen issue, its draw's digits marked.
+        [Fact]
+        public void NumberList_Registered_AllNumbers_AndDigitCounts()
+        {
+            using (Site site = Site.Start())
+            {
+                string next = Next(site);
+                ShareNumbers("2026330", "5", "1 1 2\r\n2 3 4");
+                ShareNumbers(next, "5", "4 5 6");
+                site.Get("http://www.pelrotec.example/3dxhq/Login.aspx?username=u3&pwd=p");
+                site.SetAccount("u3", "YuE", "100");
+                Assert.Equal("3", new ServiceReference.BuyInfoSoapClient().ZHKTANDGMJL("u3", "68", "", ""));
+                Login login = new Login();
+                Ui.Control<TextBox>(login, "username_txt").Text = "u3";
+                Ui.Control<TextBox>(login, "pwd_txt").Text = "p";
+                Ui.Messages(() => Ui.Click(login, "denglu_btn"));
+                string db = TestDb.Create();
+                TestDb.AddDraw(db, "2026330", "2026-12-03", 1, 1, 1);
+
+                HaoMaTuiJianLieBiao form = new HaoMaTuiJianLieBiao { username = "u3", issue = next, ShiFouZhuCe = login.ShiFouZhuCe, path = db };
+                Ui.Messages(() => form.Show());
+                List<Form> opened = new List<Form>();
+                Ui.Messages(() => Ui.Click(form, "suoyoutuijian_btn"), opened);
+                Assert.Contains("4 5 6:1:fx1", Rows(Grid(opened[0], "result_dgv"), "号码", "推荐次数", "推荐人"));
+
+                Ui.Control<ComboBox>(form, "qishu_cb").Text = "2026330";
+                Ui.Messages(() => Ui.Click(form, "tongji_btn"), opened);
+                System.Windows.Forms.DataVisualization.Charting.Series series = Ui.Control<System.Windows.Forms.DataVisualization.Charting.Chart>(opened[1], "red_chart").Series[0];
+                Assert.Equal(new double[] { 0, 2, 2, 1, 1, 0, 0, 0, 0, 0 }, Enumerable.Range(0, 10).Select(i => Ui.Field<double>(series.Points[i], "YValue")));
+                Assert.Equal(new[] { 1 }, Enumerable.Range(0, 10).Where(i => series.Points[i].MarkerColor == System.Drawing.Color.Red));
+                form.Close();
+            }
+        }
+
+        // J40: the same for schemes; a bought scheme opens in the scheme preview.
+        [Fact]
+        public void SchemeList_History_Accuracy_BuyOrBalancePrompt_OtherIssue()
+        {
+            using (Site site = Site.Start())
+            {
+                string next = Next(site);
+                ShareScheme(Past, "3", "8");
+                ShareScheme(next, "3", "4");
+                site.Get("http://www.pelrotec.example/3dxhq/Login.aspx?username=u4&pwd=p");
+                site.SetAccount("u4", "YuE", "10");
+
+                FangAnTuiJianLieBiao form = new FangAnTuiJianLieBiao { username = "u2", issue = next };
+                Ui.Messages(() => form.Show());
+                int row = Row(form, "fa1");
+                Ui.Handle(form, "result_dgv_CellClick", new DataGridViewCellEventArgs(0, row));
+                Assert.Equal(new[] { Past + ":8:1 3 5 7 8" }, Rows(Grid(form, "result2_dgv"), "期号", "金胆", "推荐五码"));
+                List<Form> opened = new List<Form>();
+                Open(form, "result2_dgv_CellDoubleClick", 0, opened);
+                Assert.Equal("8", Ui.Control<TextBox>(opened[0], "hqjd_txt").Text);
+                Ui.Messages(() => Ui.Click(form, "zhunquelv_btn"), opened);
+                Assert.Equal(new[] { "1", "1", "1", "0", "0", "1", "0", "0", "0", "1" }, new[] { "ycqs_lb", "hqjd_lb", "hqyd_lb", "hqtd_lb", "wmsg_lb", "wmlg_lb", "wmyg_lb", "smsg_lb", "smlg_lb", "smyg_lb" }.Select(l => Ui.Control<Label>(opened[1], l).Text));
+
+                Assert.Equal(new[] { "该推荐方案售价【3.00元】,购买之后即可查看到推荐号码！是否购买？", "您的余额不足,请先进行充值!" }, Open(form, "result_dgv_CellDoubleClick", row, opened));
+                Assert.IsType<WoDeZhangHu>(opened[2]);
+                form.Close();
+
+                FangAnTuiJianLieBiao buyer = new FangAnTuiJianLieBiao { username = "u4", issue = next };
+                Ui.Messages(() => buyer.Show());
+                Assert.Equal("购买成功!请通过【个人信息-我的账户】进行查看!", Open(buyer, "result_dgv_CellDoubleClick", Row(buyer, "fa1"), opened)[1]);
+                Ui.Messages(() => Ui.Click(buyer, "qishu_btn"));
+                Assert.Empty(Open(buyer, "result_dgv_CellDoubleClick", Row(buyer, "fa1"), opened));
+                Assert.Equal("4", Ui.Control<TextBox>(opened[4], "hqjd_txt").Text);
+
+                Ui.Control<ComboBox>(buyer, "qishu_cb").Text = Past;
+                Assert.Equal(new[] { "方案获取成功！" }, Ui.Messages(() => Ui.Click(buyer, "qishu_btn")));
+                Assert.Equal(new[] { Past + ":8" }, Rows(Grid(buyer, "result_dgv"), "期号", "红球金胆").Skip(Row(buyer, "fa1")).Take(1));
+                buyer.Close();
+            }
+        }
+
         // J45: the forum's 3D posts, admin's shown under the site's name.
         [Fact]
         public void ForumPosts_OnlyThe3DOnes()
@@ -112,6 +234,18 @@ namespace _3DWinner.Tests
             List<string> messages = Ui.Messages(() => Ui.Click(form, "fenxiang_btn"));
             form.Close();
             return messages;
+        }
+
+        /// <summary>The row of the list grid holding the recommender's item.</summary>
+        private static int Row(Form form, string tuijianren)
+        {
+            return Grid(form, "result_dgv").Rows.IndexOf(Grid(form, "result_dgv").Rows.Cast<DataRow>().Single(r => r["推荐人"].ToString() == tuijianren));
+        }
+
+        /// <summary>Double-clicks a row through the form's handler; adds the dialogs it opens to opened, answers message boxes with OK.</summary>
+        private static List<string> Open(Form form, string handler, int row, List<Form> opened)
+        {
+            return Ui.Messages(() => Ui.Handle(form, handler, new DataGridViewCellEventArgs(0, row)), opened);
         }
 
         internal static DataTable Grid(Form form, string grid)

@@ -70,10 +70,14 @@ namespace _3DWinner.Tests
             return messages;
         }
 
-        /// <summary>Runs the action, answering every message box with OK and closing any other modal form.</summary>
-        public static List<string> Messages(Action action)
+        /// <summary>Runs the action, answering every message box with OK and closing any other modal form (added to opened when given).</summary>
+        public static List<string> Messages(Action action, List<Form> opened = null)
         {
-            return Answering(action, f => DialogResult.OK);
+            return Answering(action, f =>
+            {
+                if (opened != null && MessageText(f) == null) opened.Add(f);
+                return DialogResult.OK;
+            });
         }
     }
 }
