@@ -11,6 +11,10 @@ namespace _3DWinner
         [STAThread]
         static void Main()
         {
+            // Under Mono a synchronous WCF call made on the UI thread can wait for a callback posted
+            // back to that same thread, and so hangs until it times out; without WinForms' context
+            // the callback runs elsewhere and the call completes.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());
