@@ -30,13 +30,10 @@ namespace _3DWinner.Tests
                 Assert.Equal(new[] { next + ":2.00", Past + ":5.00" }, Rows(Grid(mine, "result_dgv"), "期号", "价格(元)"));
                 Assert.Equal(new[] { Past + ":8 3 4,1 2 3:8 3 4" }, Rows(Grid(mine, "result2_dgv"), "期号", "推荐号码", "开奖号码"));
 
-                string[] shown = null;
-                Ui.Answering(() => Ui.Handle(mine, "result2_dgv_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)), f =>
-                {
-                    shown = new[] { "tiaojian_txt", "haoma_txt", "suoshui_txt", "zhushu_lb" }.Select(c => Lines(Ui.Control<Control>(f, c).Text)).ToArray();
-                    return DialogResult.Cancel;
-                });
-                Assert.Equal(new[] { "1.胆码筛选(胆码：8)+2注", "8 3 4|1 2 3", "10,20|True,1,3,False", "共计：2 注" }, shown);
+                List<Form> opened = new List<Form>();
+                Open(mine, "result2_dgv_CellDoubleClick", 0, opened);
+                Assert.Equal(new[] { "1.胆码筛选(胆码：8)+2注", "8 3 4|1 2 3", "10,20|True,1,3,False", "共计：2 注" },
+                    new[] { "tiaojian_txt", "haoma_txt", "suoshui_txt", "zhushu_lb" }.Select(c => Lines(Ui.Control<Control>(opened[0], c).Text)));
                 mine.Close();
             }
         }
@@ -56,13 +53,10 @@ namespace _3DWinner.Tests
                 Assert.Equal(new[] { next + ":0.00", Past + ":3.00" }, Rows(Grid(mine, "result_dgv"), "期号", "价格(元)"));
                 Assert.Equal(new[] { Past + ":8:1 3 5 7 8:8 3 4" }, Rows(Grid(mine, "result2_dgv"), "期号", "金胆", "推荐五码", "开奖号码"));
 
-                string[] shown = null;
-                Ui.Answering(() => Ui.Handle(mine, "result_dgv_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)), f =>
-                {
-                    shown = new[] { "qihao_lb", "hqjd_txt", "hqyd_txt", "hqtd_txt", "hslm_txt", "lssm_txt" }.Select(c => Ui.Control<Control>(f, c).Text).ToArray();
-                    return DialogResult.Cancel;
-                });
-                Assert.Equal(new[] { next, "4", "3", "9", "1 3 5 7 8", "0 2 4 6" }, shown);
+                List<Form> opened = new List<Form>();
+                Open(mine, "result_dgv_CellDoubleClick", 0, opened);
+                Assert.Equal(new[] { next, "4", "3", "9", "1 3 5 7 8", "0 2 4 6" },
+                    new[] { "qihao_lb", "hqjd_txt", "hqyd_txt", "hqtd_txt", "hslm_txt", "lssm_txt" }.Select(c => Ui.Control<Control>(opened[0], c).Text));
                 mine.Close();
             }
         }
@@ -203,13 +197,13 @@ namespace _3DWinner.Tests
         }
 
         /// <summary>The site's next issue: the first on GetIssue.aspx's line.</summary>
-        internal static string Next(Site site)
+        private static string Next(Site site)
         {
             return site.Get("http://www.pelrotec.example/3dxhq/GetIssue.aspx").Split(' ', '\r')[0];
         }
 
         /// <summary>Shares numbers as fx1 through 号码分享 (private); returns the messages.</summary>
-        internal static List<string> ShareNumbers(string issue, string price, string numbers, string user = "fx1")
+        private static List<string> ShareNumbers(string issue, string price, string numbers, string user = "fx1")
         {
             FengXiang form = new FengXiang { username = user, issue = issue };
             form.mytj_txt.Text = "1.胆码筛选(胆码：8)+2注";
@@ -222,7 +216,7 @@ namespace _3DWinner.Tests
         }
 
         /// <summary>Shares a scheme as fa1 through 方案分享 (private); returns the messages.</summary>
-        internal static List<string> ShareScheme(string issue, string price, string jindan, string user = "fa1")
+        private static List<string> ShareScheme(string issue, string price, string jindan, string user = "fa1")
         {
             TuiJianFangAn form = new TuiJianFangAn { username = user, issue = issue };
             form.hqjd_txt.Text = jindan;
@@ -248,12 +242,12 @@ namespace _3DWinner.Tests
             return Ui.Messages(() => Ui.Handle(form, handler, new DataGridViewCellEventArgs(0, row)), opened);
         }
 
-        internal static DataTable Grid(Form form, string grid)
+        private static DataTable Grid(Form form, string grid)
         {
             return (DataTable)Ui.Control<DataGridView>(form, grid).DataSource;
         }
 
-        internal static string[] Rows(DataTable table, params string[] columns)
+        private static string[] Rows(DataTable table, params string[] columns)
         {
             return table.Rows.Cast<DataRow>().Select(r => string.Join(":", columns.Select(c => r[c]))).ToArray();
         }
