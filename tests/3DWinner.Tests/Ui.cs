@@ -21,6 +21,12 @@ namespace _3DWinner.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
         }
 
+        /// <summary>Calls a method of the form, e.g. an event handler the designer wires.</summary>
+        public static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
         /// <summary>Shows the form (if needed) and clicks the named button.</summary>
         public static void Click(Form form, string button)
         {

@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace _3DWinner.Tests
+{
+    public class TrendTests
+    {
+        // J9: the trend table refreshed with another number of draws.
+        [Fact]
+        public void Refresh_ShowsTheChosenNumberOfDraws()
+        {
+            using (Program1 p = Program1.Start())
+            {
+                Ui.Messages(() => Ui.Field<TextBox>(p.Form, "jbzstzj_tb").Text = "50");
+                Ui.Click(p.Form, "jbzstRefresh_btn");
+                DataGridView trend = Ui.Field<DataGridView>(p.Form, "chart_dgv");
+                Assert.Equal(51, trend.Rows.Count);
+                Assert.Equal("2026292", trend.Rows[0].Cells["期号"].Value.ToString());
+            }
+        }
+
+        // J10: a click on a digit of the trend table fills the four statistics grids for that digit.
+        [Fact]
+        public void DigitClick_FillsTheStatisticsGrids()
+        {
+            using (Program1 p = Program1.Start())
+            {
+                // Column 15 is 十3; the statistics are of the digit 3 over the last 100 draws.
+                Ui.Call(p.Form, "chart_dgv_CellClick", null, new DataGridViewCellEventArgs(15, 0));
+                DataTable together = (DataTable)Ui.Field<DataGridView>(p.Form, "sim_dgv").DataSource;
+                DataTable next = (DataTable)Ui.Field<DataGridView>(p.Form, "hqxqchtj_dgv").DataSource;
+                DataTable tens = (DataTable)Ui.Field<DataGridView>(p.Form, "simblue2_dgv").DataSource;
+                DataTable any = (DataTable)Ui.Field<DataGridView>(p.Form, "simblue_dgv").DataSource;
+                Assert.Equal(10, together.Columns.Count);
+                Assert.Equal(10, next.Columns.Count);
+                Assert.True(int.Parse(tens.Rows[0]["出现次数"].ToString()) > 0);
+                Assert.True(int.Parse(any.Rows[0]["出现次数"].ToString()) >= int.Parse(tens.Rows[0]["出现次数"].ToString()));
+            }
+        }
+
+        // J11: 号码统计 opens the per-position digit counts of every draw.
+        [Fact]
+        public void HaoMaTongJi_CountsEveryDraw()
+        {
+            using (Program1 p = Program1.Start())
+            {
+                string seen = null;
+                Ui.Answering(() => Ui.Click(p.Form, "haomatongji_btn"), f =>
+                {
+                    seen = Ui.Control<Label>(f, "tongji_lab").Text;
+                    return DialogResult.Cancel;
+                });
+                Assert.Equal("共统计698期开奖号码", seen);
+            }
+        }
+
+        // J12: 开奖号码详情 shows the newest draw from the draw-details service.
+        [Fact]
+        public void KaiJiangHaoMaXiangQing_ShowsTheNewestDraw()
+        {
+            using (Program1 p = Program1.Start())
+            {
+                DataTable draw = null;
+                Ui.Answering(() => Ui.Click(p.Form, "kaijianghaomaxiangqing_btn"), f =>
+                {
+                    draw = (DataTable)Ui.Control<DataGridView>(f, "xiangqing_dgv").DataSource;
+                    return DialogResult.Cancel;
+                });
+                Assert.Equal("2026341", draw.Rows.Cast<DataRow>().Single()["期号"].ToString());
+            }
+        }
+
+        // J13: the 出号规律 grid with its tooltips and the newest predictions.
+        [Fact]
+        public void RulesGrid_ShowsEveryDraw_WithTooltipsAndPredictions()
+        {
+            using (Program1 p = Program1.Start())
+            {
+                DataGridView rules = Ui.Field<DataGridView>(p.Form, "display_dgv");
+                Assert.Equal("2026341", rules.Rows[697].Cells["期号"].Value.ToString());
+                Assert.StartsWith("显示开奖号码大范围中出现个数", rules.Columns["大范围"].ToolTipText);
+                Assert.NotEqual("", Ui.Field<ToolStripTextBox>(p.Form, "fw_tstb").Text);
+                YCXX ycxx = Ui.Field<YCXX>(p.Form, "ycxx");
+                Assert.Equal(Ui.Field<ToolStripTextBox>(p.Form, "fw_tstb").Text, ycxx.dfw_txt.Text);
+            }
+        }
+
+        // J46: minimised, the window leaves the taskbar for the tray; the tray opens it again.
+        [Fact]
+        public void Tray_MinimiseAndOpenAgain()
+        {
+            using (Program1 p = Program1.Start())
+            {
+                p.Form.WindowState = FormWindowState.Minimized;
+                Assert.False(p.Form.ShowInTaskbar);
+                Assert.True(Ui.Field<NotifyIcon>(p.Form, "notifyIcon1").Visible);
+                Ui.Field<ToolStripMenuItem>(p.Form, "打开主窗口ToolStripMenuItem").PerformClick();
+                Assert.NotEqual(FormWindowState.Minimized, p.Form.WindowState);
+                p.Form.Hide();
+                Ui.Call(p.Form, "notifyIcon1_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Assert.True(p.Form.Visible);
+            }
+        }
+    }
+}
