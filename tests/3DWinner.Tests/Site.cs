@@ -23,15 +23,15 @@ namespace _3DWinner.Tests
             State = state;
             this.process = process;
             Port = port;
-            // As Program.Main does: no WinForms context, so the WCF clients' calls don't wait on the UI thread.
-            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             previous = WebRequest.DefaultWebProxy;
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port + "/");
         }
 
         public static Site Start()
         {
+            // As Program.Main does: no WinForms context, so the WCF clients' calls don't wait on the UI thread.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             string state = Path.Combine(Path.GetTempPath(), "3dsite-" + Guid.NewGuid().ToString("N"));
             ProcessStartInfo info = new ProcessStartInfo("mono", "WebSite.exe 0 \"" + state + "\"")
             {
