@@ -22,8 +22,11 @@ namespace _3DWinner.Tests
         public static string DataFolder { get { return Path.Combine(Application.StartupPath, "data"); } }
         public static string DownXml { get { return Path.Combine(Application.StartupPath, "down.xml"); } }
 
-        /// <summary>Signs in as the user and loads the main window, declining every prompt.</summary>
-        public static Program1 Start(string user = "tester", string pwd = "pwd", Action<Site> before = null)
+        /// <summary>
+        /// Signs in as the user and loads the main window, declining every prompt unless the answer
+        /// function (given each modal form other than Login) says otherwise.
+        /// </summary>
+        public static Program1 Start(string user = "tester", string pwd = "pwd", Action<Site> before = null, Func<Form, DialogResult> answer = null)
         {
             Clean();
             Program1 p = new Program1(Site.Start());
@@ -33,7 +36,7 @@ namespace _3DWinner.Tests
             {
                 p.Form = new Form1();
                 p.Form.Show();
-            }, f => Answer(f, user, pwd));
+            }, f => f is Login ? SignIn(f, user, pwd) : (answer ?? Decline)(f));
             return p;
         }
 
@@ -48,16 +51,17 @@ namespace _3DWinner.Tests
             new _3DWinner.ServiceReference.BuyInfoSoapClient().ZHKTANDGMJL(user, "68", "", "");
         }
 
-        private static DialogResult Answer(Form f, string user, string pwd)
+        private static DialogResult SignIn(Form f, string user, string pwd)
         {
-            if (f is Login)
-            {
-                Ui.Control<TextBox>(f, "username_txt").Text = user;
-                Ui.Control<TextBox>(f, "pwd_txt").Text = pwd;
-                Ui.Control<Button>(f, "denglu_btn").PerformClick();
-                return DialogResult.None;
-            }
-            // Message boxes are declined (the data update only informs); HuoDeShuJu runs by itself.
+            Ui.Control<TextBox>(f, "username_txt").Text = user;
+            Ui.Control<TextBox>(f, "pwd_txt").Text = pwd;
+            Ui.Control<Button>(f, "denglu_btn").PerformClick();
+            return DialogResult.None;
+        }
+
+        /// <summary>Declines a message box (the data update only informs); HuoDeShuJu runs by itself.</summary>
+        public static DialogResult Decline(Form f)
+        {
             return Ui.MessageText(f) == null ? DialogResult.None : DialogResult.Cancel;
         }
 
