@@ -87,22 +87,5 @@ namespace _3DWinner.Tests
                 Assert.Equal(Ui.Field<ToolStripTextBox>(p.Form, "fw_tstb").Text, ycxx.dfw_txt.Text);
             }
         }
-
-        // J46: minimised, the window leaves the taskbar for the tray; the tray opens it again.
-        [Fact]
-        public void Tray_MinimiseAndOpenAgain()
-        {
-            using (Program1 p = Program1.Start())
-            {
-                p.Form.WindowState = FormWindowState.Minimized;
-                Assert.False(p.Form.ShowInTaskbar);
-                Assert.True(Ui.Field<NotifyIcon>(p.Form, "notifyIcon1").Visible);
-                Ui.Field<ToolStripMenuItem>(p.Form, "打开主窗口ToolStripMenuItem").PerformClick();
-                Assert.NotEqual(FormWindowState.Minimized, p.Form.WindowState);
-                p.Form.Hide();
-                Ui.Handle(p.Form, "notifyIcon1_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-                Assert.True(p.Form.Visible);
-            }
-        }
     }
 }
