@@ -18,6 +18,12 @@ namespace _3DWinner
                 case "大范围":
                     guilvtiaojianshu_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
                     break;
+                case "胆码1组":
+                    guilvtiaojianshu_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
+                    break;
+                case "胆码2组":
+                    guilvtiaojianshu_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
+                    break;
                 case "5码范围":
                     guilvtiaojianshu_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
                     break;
@@ -100,6 +106,12 @@ namespace _3DWinner
             switch (name)
             {
                 case "大范围":
+                    tiaojianguilvmchengzhi_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
+                    break;
+                case "胆码1组":
+                    tiaojianguilvmchengzhi_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
+                    break;
+                case "胆码2组":
                     tiaojianguilvmchengzhi_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
                     break;
                 case "5码范围":

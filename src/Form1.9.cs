@@ -279,6 +279,12 @@ namespace _3DWinner
                 case "大范围":
                     guilvmingchengzhi_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
                     break;
+                case "胆码1组":
+                    guilvmingchengzhi_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
+                    break;
+                case "胆码2组":
+                    guilvmingchengzhi_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
+                    break;
                 case "5码范围":
                     guilvmingchengzhi_cb.Items.AddRange(new object[] { "3", "2", "1", "0" });
                     break;
