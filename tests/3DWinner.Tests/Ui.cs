@@ -70,6 +70,21 @@ namespace _3DWinner.Tests
             return messages;
         }
 
+        /// <summary>
+        /// Answers a form opened meanwhile (for Answering): the program's file dialog, under Mono a modal
+        /// form of its own, gets the file typed into its name box and its Open/Save button clicked;
+        /// message boxes get OK.
+        /// </summary>
+        public static DialogResult ChooseFile(FileDialog dialog, Form f, string file)
+        {
+            if (f != Field<Form>(dialog, "form")) return DialogResult.OK;
+            FieldInfo name = typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic);
+            FieldInfo button = typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic);
+            ((ComboBox)name.GetValue(dialog)).Text = file;
+            ((Button)button.GetValue(dialog)).PerformClick();
+            return DialogResult.None;
+        }
+
         /// <summary>Runs the action, answering every message box with OK and closing any other modal form (added to opened when given).</summary>
         public static List<string> Messages(Action action, List<Form> opened = null)
         {
