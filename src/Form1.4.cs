@@ -417,13 +417,10 @@ namespace _3DWinner
                 //关闭数据
                 sw.Close();
                 #endregion
-                // This turns off cross-thread checks for every control, so TJXH can touch the UI
-                // from the worker thread. The settings file is written completely and closed
-                // before the thread starts.
-                Control.CheckForIllegalCrossThreadCalls = false;
-                ThreadStart ts = new ThreadStart(TJXH);
-                Thread td = new Thread(ts);
-                td.Start();
+                // TJXH runs on the UI thread: under Mono a worker thread writing the progress label
+                // while the window paints breaks libgdiplus (GDI+ InvalidParameter) and ends the
+                // program. The settings file is written completely and closed before it starts.
+                TJXH();
             }
         }
     }
