@@ -70,6 +70,27 @@ namespace _3DWinner.Tests
             return messages;
         }
 
+        /// <summary>
+        /// Answers Mono's file dialog (the modal form an OpenFileDialog or SaveFileDialog shows) as a
+        /// user does: types the path and presses Open/Save. False when the form is no file dialog.
+        /// </summary>
+        public static bool ChooseFile(Form form, string path)
+        {
+            FieldInfo owner = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+            FileDialog dialog = owner == null ? null : owner.GetValue(form) as FileDialog;
+            if (dialog == null) return false;
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            return true;
+        }
+
+        /// <summary>Runs the action, answering file dialogs with the path and every message box with OK; returns the messages.</summary>
+        public static List<string> Files(Action action, string path)
+        {
+            return Answering(action, f => ChooseFile(f, path) ? DialogResult.None : DialogResult.OK);
+        }
+
         /// <summary>Runs the action, answering every message box with OK and closing any other modal form (added to opened when given).</summary>
         public static List<string> Messages(Action action, List<Form> opened = null)
         {
