@@ -255,8 +255,7 @@ namespace _3DWinner.Tests
                 using (Program1 p = Program1.Start())
                 {
                     Ui.Field<ToolStripMenuItem>(p.Form, "条件准确率ToolStripMenuItem").PerformClick();
-                    OpenFileDialog dialog = Ui.Field<OpenFileDialog>(p.Form, "openFileDialog");
-                    List<string> messages = Ui.Answering(() => Ui.Click(p.Form, "tiaojiankaishi_btn"), f => Ui.ChooseFile(dialog, f, file));
+                    List<string> messages = Ui.Files(() => Ui.Click(p.Form, "tiaojiankaishi_btn"), file);
                     Assert.Equal(new[] { "条件准确率完成!(从2010001期开始匹配！)绿色代表匹配成功！红色代表匹配失败！" }, messages);
 
                     DataGridView grid = Ui.Field<DataGridView>(p.Form, "tiaojianzhunquelv_dgv");
@@ -267,7 +266,7 @@ namespace _3DWinner.Tests
                     Ui.Field<ComboBox>(p.Form, "tiaojianguilvmcheng_cb").SelectedItem = "胆码1组";
                     Ui.Field<ComboBox>(p.Form, "tiaojianguilvmchengzhi_cb").SelectedItem = "1";
                     Ui.Field<CheckBox>(p.Form, "tiaojianguilvqiyong_cb").Checked = true;
-                    Ui.Answering(() => Ui.Click(p.Form, "tiaojiankaishi_btn"), f => Ui.ChooseFile(dialog, f, file));
+                    Ui.Files(() => Ui.Click(p.Form, "tiaojiankaishi_btn"), file);
                     Assert.Equal(Column(Rules(p), "胆码1组").Count(v => v.StartsWith("1(")), grid.Rows.Count);
                     Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(r.Cells["大范围"].Value.ToString()[0] <= '2' ? Color.Green : Color.Red, r.Cells["大范围"].Style.BackColor));
                 }

@@ -71,18 +71,24 @@ namespace _3DWinner.Tests
         }
 
         /// <summary>
-        /// Answers a form opened meanwhile (for Answering): the program's file dialog, under Mono a modal
-        /// form of its own, gets the file typed into its name box and its Open/Save button clicked;
-        /// message boxes get OK.
+        /// Answers Mono's file dialog (the modal form an OpenFileDialog or SaveFileDialog shows) as a
+        /// user does: types the path and presses Open/Save. False when the form is no file dialog.
         /// </summary>
-        public static DialogResult ChooseFile(FileDialog dialog, Form f, string file)
+        public static bool ChooseFile(Form form, string path)
         {
-            if (f != Field<Form>(dialog, "form")) return DialogResult.OK;
-            FieldInfo name = typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic);
-            FieldInfo button = typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic);
-            ((ComboBox)name.GetValue(dialog)).Text = file;
-            ((Button)button.GetValue(dialog)).PerformClick();
-            return DialogResult.None;
+            FieldInfo owner = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+            FileDialog dialog = owner == null ? null : owner.GetValue(form) as FileDialog;
+            if (dialog == null) return false;
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            return true;
+        }
+
+        /// <summary>Runs the action, answering file dialogs with the path and every message box with OK; returns the messages.</summary>
+        public static List<string> Files(Action action, string path)
+        {
+            return Answering(action, f => ChooseFile(f, path) ? DialogResult.None : DialogResult.OK);
         }
 
         /// <summary>Runs the action, answering every message box with OK and closing any other modal form (added to opened when given).</summary>
