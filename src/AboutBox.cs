@@ -1,20 +1,13 @@
-using System;
-
 namespace _3DWinner
 {
     public partial class AboutBox : AlSkin.AlForm.AlBaseForm
     {
         /// <summary>
-        /// 关于作者: the product, its site and the contact.
+        /// 关于作者: opened only by a handler the designer does not wire.
         /// </summary>
         public AboutBox()
         {
             InitializeComponent();
-        }
-
-        private void queding_btn_Click(object sender, EventArgs e)
-        {
-            base.Close();
         }
     }
 }
