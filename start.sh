@@ -6,13 +6,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 port="${PORT:-8123}"
-need=()
-command -v mono >/dev/null || need+=(mono-complete)
-command -v xvfb-run >/dev/null || need+=(xvfb xauth)
-[ -e /usr/share/fonts/truetype/wqy/wqy-microhei.ttc ] || need+=(fonts-wqy-microhei)
-if [ ${#need[@]} -gt 0 ]; then
-  apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}"
-fi
+bash install.sh
 dotnet build 3DWinner.slnx
 mono stubs/WebSite/bin/Debug/net48/WebSite.exe "$port" site-state &
 site=$!
