@@ -2,6 +2,7 @@
 // program uses: a borderless form that paints a plain caption bar with its Text and the system
 // buttons that FormSystemBtnSet asks for; those buttons close or minimise the form.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -34,9 +35,17 @@ namespace AlSkin.AlForm
             set { formSystemBtnSet = value; Invalidate(); }
         }
 
+        // Under Mono, a form that is never disposed (every dialog shown with ShowDialog) is finalized
+        // on the finalizer thread, and Mono's Form.Dispose then lays out the form that owned it or the
+        // message boxes it owned, which ends the program with a GDI+ error. Forms therefore stay
+        // reachable until they are disposed.
+        private static readonly List<AlBaseForm> undisposed = new List<AlBaseForm>();
+
         public AlBaseForm()
         {
             DoubleBuffered = true;
+            undisposed.Add(this);
+            Disposed += delegate { undisposed.Remove(this); };
         }
 
         private Rectangle CloseRect
