@@ -168,6 +168,52 @@ namespace _3DWinner.Tests
             }
         }
 
+        // J43 and J44 from the main window: special_user, registered, shares the numbers left after
+        // 开始缩水 and a 胆码筛选 step (the dialog comes filled from the folder), then a scheme.
+        [Fact]
+        public void SpecialUser_SharesNumbersAndScheme()
+        {
+            using (Program1 p = Open(Program1.Start("special_user", before: site => Program1.Register(site, "special_user"))))
+            {
+                Ui.Messages(() => Ui.Click(p.Form, "dqgftj_btn"));
+                Shrink(p);
+                F<TextBox>(p, "danma_txt").Text = "8";
+                F<ComboBox>(p, "danmamin_cb").Text = "2";
+                Ui.Click(p.Form, "result_btn");
+                string[] left = Numbers(p);
+
+                string[] shown = null;
+                List<string> messages = Ui.Answering(() => Ui.Click(p.Form, "hmfx_btn"), f =>
+                {
+                    if (!(f is FengXiang)) return DialogResult.OK;
+                    FengXiang fx = (FengXiang)f;
+                    shown = new[] { fx.mytj_txt.Text, fx.content_txt.Text.Substring(0, 19), fx.myno_txt.Text }.Select(t => t.Replace("\r\n", "\n").Trim()).ToArray();
+                    Ui.Control<TextBox>(f, "jiage_txt").Text = "2";
+                    Ui.Later(() => Ui.Control<Button>(f, "fengxiang_btn").PerformClick());
+                    return DialogResult.None;
+                });
+                Assert.Equal(new[] { "1.结果加载+758注\n2.胆码筛选(胆码：8 范围:2-3)+" + left.Length + "注", "0 1 2 3 4 5 6 7 8 9", string.Join("\n", left) }, shown);
+                Assert.Equal(new[] { "号码分享成功！" }, messages);
+
+                messages = Ui.Answering(() => Ui.Click(p.Form, "fanganfengxiang_btn"), f =>
+                {
+                    if (!(f is TuiJianFangAn)) return DialogResult.OK;
+                    TuiJianFangAn fa = (TuiJianFangAn)f;
+                    fa.hqjd_txt.Text = "8";
+                    fa.hqyd_txt.Text = "3";
+                    fa.hqtd_txt.Text = "4";
+                    fa.hslm_txt.Text = "1 3 4 8 9";
+                    fa.lssm_txt.Text = "3 4 8 9";
+                    Ui.Control<TextBox>(f, "jiage_txt").Text = "1";
+                    Ui.Later(() => Ui.Control<Button>(f, "fenxiang_btn").PerformClick());
+                    return DialogResult.None;
+                });
+                Assert.Equal(new[] { "方案分享成功！" }, messages);
+                // The site now offers it as the newest recommendation.
+                Assert.StartsWith("2026342期 专家special_user推荐", new _3DWinner.GuangGaoInfo.GuangGaoSoapClient().HuoQuGuangGaoCS()[0]);
+            }
+        }
+
         // TJXH's rule branches: an enabled condition keeps only values within both bounds; a tolerated
         // miss (容错) counts instead of dropping, and 容错次数 bounds the count; 同位号 obeys its own
         // boxes; imported numbers (导入号码 and its 导入 button) go through the same checks.

@@ -35,6 +35,17 @@ namespace _3DWinner.Tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, e });
         }
 
+        /// <summary>
+        /// Runs the action once, soon, from a timer of its own: an answer that opens another modal
+        /// dialog (a button that shows a message box) must not run inside Answering's own tick.
+        /// </summary>
+        public static void Later(Action action)
+        {
+            Timer once = new Timer { Interval = 50 };
+            once.Tick += delegate { once.Stop(); once.Dispose(); action(); };
+            once.Start();
+        }
+
         /// <summary>The text of a message box, or null where the form is not one.</summary>
         public static string MessageText(Form form)
         {
