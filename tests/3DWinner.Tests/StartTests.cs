@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -71,6 +72,47 @@ namespace _3DWinner.Tests
             {
                 Assert.Contains("试用版", p.Form.Text);
                 Assert.Contains(p.Messages, m => m.StartsWith("您目前是【试用版用户"));
+            }
+        }
+
+        // J5, J6 and J7 from the main window: the account menus open their dialogs with the signed-in
+        // account (我的用户 also from the status bar), and a changed password holds at the next sign-in.
+        [Fact]
+        public void AccountMenus_ShowTheSignedInAccount()
+        {
+            Action<Site> customer = site =>
+            {
+                site.Get("http://www.pelrotec.example/3dxhq/Login.aspx?username=kehu1&pwd=k");
+                site.SetAccount("kehu1", "TuiJianRen", "boss");
+            };
+            using (Program1 p = Program1.Start("boss", before: customer))
+            {
+                string account = null;
+                Ui.Answering(() => Ui.Field<ToolStripMenuItem>(p.Form, "我的账户ToolStripMenuItem").PerformClick(), f =>
+                {
+                    account = Ui.Control<Label>(f, "yonghuming_lb").Text + "|" + Ui.Control<Label>(f, "yue_lb").Text;
+                    return DialogResult.Cancel;
+                });
+                Assert.Equal("用户名：boss|账户余额：0元", account);
+
+                Ui.Field<ToolStripMenuItem>(p.Form, "我的用户ToolStripMenuItem").PerformClick();
+                Ui.Handle(p.Form, "goucaipingtai_tssl_Click", EventArgs.Empty);
+                MyCustomer[] lists = Application.OpenForms.OfType<MyCustomer>().ToArray();
+                Assert.Equal(2, lists.Length);
+                Assert.All(lists, m => Assert.Equal(1, Ui.Control<DataGridView>(m, "kehu_dgv").Rows.Count));
+                foreach (MyCustomer m in lists) m.Close();
+
+                List<string> said = Ui.Answering(() => Ui.Field<ToolStripMenuItem>(p.Form, "修改密码ToolStripMenuItem").PerformClick(), f =>
+                {
+                    if (!(f is XiuGaiMiMa)) return DialogResult.OK;
+                    Ui.Control<TextBox>(f, "yuanmima_txt").Text = "pwd";
+                    Ui.Control<TextBox>(f, "xinmima_txt").Text = "new1";
+                    Ui.Control<TextBox>(f, "querenmima_txt").Text = "new1";
+                    Ui.Later(() => Ui.Control<Button>(f, "queding_btn").PerformClick());
+                    return DialogResult.None;
+                });
+                Assert.Equal(new[] { "密码修改成功,下次登录请使用新密码!" }, said);
+                Assert.Contains("<UserName>boss</UserName>", p.Site.Get("http://www.pelrotec.example/3dxhq/Login.aspx?username=boss&pwd=new1"));
             }
         }
     }
