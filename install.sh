@@ -8,3 +8,5 @@ command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}"
 fi
+# Mono's file dialogs open in the desktop folder and refuse a file name while it is missing.
+mkdir -p "$HOME/Desktop"

@@ -92,7 +92,8 @@ namespace _3DWinner.Tests
             if (dialog == null) return false;
             BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            Button button = (Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog);
+            Later(button.PerformClick);
             return true;
         }
 
