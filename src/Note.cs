@@ -95,9 +95,9 @@ namespace _3DWinner
             }
             catch
             {
-                // Assigning an empty string clears both grids before the message is shown.
-                this.zhunquelv_dgv.DataSource = "";
-                this.chajutongji_dgv.DataSource = "";
+                // Clearing the data source empties both grids before the message is shown.
+                this.zhunquelv_dgv.DataSource = null;
+                this.chajutongji_dgv.DataSource = null;
                 MessageBox.Show("您输入的规律名称不存在或规律名称值不符合要求,请通过查看出球规律视图来判定规律名称值或规律名称！");
             }
         }
