@@ -212,8 +212,9 @@ namespace _3DWinner
             StreamWriter sw = new StreamWriter(path3 + "\\" + bushu + "(" + allno_dgv.Rows.Count.ToString() + ").txt");
             for (int i = 0; i < allno_dgv.Rows.Count; i++)
             {
-                // Cell 1 is the "号码" column, holding the three digits separated by spaces.
-                sw.WriteLine(allno_dgv.Rows[i].Cells[1].Value.ToString());
+                // Cell 1 is the "号码" column, holding the three digits separated by spaces; the
+                // lines end with "\r\n" as the step list's do, which JieGuoYanZheng splits on.
+                sw.Write(allno_dgv.Rows[i].Cells[1].Value.ToString() + "\r\n");
 
             }
             sw.Close();

@@ -44,29 +44,47 @@ namespace _3DWinner.Tests
         }
 
         // J15: the number opens JieGuoYanZheng on that issue and draw; without saved conditions it
-        // says so, with them it checks the saved steps against the draw.
+        // says so, with them it checks the steps against the draw, on the step files that the
+        // program's own filter steps wrote (for the next issue; a user moves them to the drawn one).
         [Fact]
         public void Number_OpensJieGuoYanZheng_OnThatDraw()
         {
-            using (Program1 p = Program1.Start())
+            string import = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(import, "8 3 4\r\n8 1 2\r\n1 2 3\r\n8 5 6\r\n0 3 8\r\n5 6 7");
+            try
             {
-                Assert.Equal(new[] { "本期未找到号码缩水条件或者结果筛选条件!" }, Open(p, "号码", Last, f => { }));
-
-                string folder = Application.StartupPath + "\\data\\2026341\\";
-                Directory.CreateDirectory(Path.Combine(Program1.DataFolder, "2026341"));
-                File.WriteAllText(folder + "缩水条件.txt", "条件\r\n" + string.Concat(Enumerable.Repeat("True,0,30,False\r\n", 27)) + "True,21,False\r\nTrue,11,False");
-                File.WriteAllText(folder + "结果筛选条件.txt", "1.胆码筛选(胆码：8 范围:1-1)+1注");
-                File.WriteAllText(folder + "1(1).txt", "8 3 4");
-                string[] seen = null;
-                DataTable steps = null;
-                Assert.Empty(Open(p, "号码", Last, f =>
+                using (Program1 p = Program1.Start())
                 {
-                    seen = new[] { Text(f, "qihao_lb"), Text(f, "kaijianghaoma_txt") };
-                    Ui.Click(f, "jieguo_btn");
-                    steps = Grid(f, "guochengjieguo_dgv");
-                }));
-                Assert.Equal(new[] { "2026341", "8 3 4" }, seen);
-                Assert.Equal(new[] { "正确:1" }, steps.Rows.Cast<DataRow>().Select(r => Row(r, "是否正确", "3红个数")));
+                    Assert.Equal(new[] { "本期未找到号码缩水条件或者结果筛选条件!" }, Open(p, "号码", Last, f => { }));
+
+                    Ui.Field<ToolStripMenuItem>(p.Form, "自定义号码ToolStripMenuItem").PerformClick();
+                    Ui.Files(() => Ui.Click(p.Form, "daoruhongqiu_btn"), import);
+                    Ui.Field<TextBox>(p.Form, "weishaixuan_txt").Text = "8";
+                    Ui.Click(p.Form, "weishaixuan_btn");
+                    Ui.Field<TextBox>(p.Form, "danma_txt").Text = "4 5";
+                    Ui.Field<ComboBox>(p.Form, "danmamin_cb").Text = "1";
+                    Ui.Click(p.Form, "result_btn");
+                    string folder = Path.Combine(Program1.DataFolder, "2026341");
+                    Directory.Move(Path.Combine(Program1.DataFolder, "2026342"), folder);
+                    File.WriteAllText(Path.Combine(folder, "缩水条件.txt"), "条件\r\n" + string.Concat(Enumerable.Repeat("True,0,30,False\r\n", 27)) + "True,21,False\r\nTrue,11,False");
+                    string[] seen = null;
+                    List<string> errors = null;
+                    DataTable steps = null;
+                    Assert.Empty(Open(p, "号码", Last, f =>
+                    {
+                        seen = new[] { Text(f, "qihao_lb"), Text(f, "kaijianghaoma_txt") };
+                        errors = Ui.Messages(() => Ui.Click(f, "jieguo_btn"));
+                        steps = Grid(f, "guochengjieguo_dgv");
+                    }));
+                    Assert.Equal(new[] { "2026341", "8 3 4" }, seen);
+                    Assert.Empty(errors);
+                    // 导入号码 6, 位筛选 百位 8 leaves 3, 胆码 4 5 leaves 2: each holds the draw once.
+                    Assert.Equal(new[] { "无:6注:1", "正确:3注:1", "正确:2注:1" }, steps.Rows.Cast<DataRow>().Select(r => Row(r, "是否正确", "缩水注数", "3红个数")));
+                }
+            }
+            finally
+            {
+                File.Delete(import);
             }
         }
 
@@ -195,6 +213,12 @@ namespace _3DWinner.Tests
                 Assert.Equal(new[] { "21:" + hits + ":698", "合计:" + hits + ":698" }, accuracy.Rows.Cast<DataRow>().Select(r => Row(r, 0, 1, 2)));
                 DataTable gaps = (DataTable)Ui.Field<DataGridView>(p.Form, "chajutongji_dgv").DataSource;
                 Assert.Equal(hits - 1, gaps.Rows.Cast<DataRow>().Sum(r => int.Parse(r[1].ToString())));
+
+                // An unknown rule name: the message, and both grids emptied.
+                rule.Text = "abc";
+                Assert.Equal(new[] { "您输入的规律名称不存在或规律名称值不符合要求,请通过查看出球规律视图来判定规律名称值或规律名称！" },
+                    Ui.Messages(() => Ui.Click(p.Form, "zhunquelv_btn")));
+                Assert.Equal(new[] { 0, 0 }, new[] { "zhunquelv_dgv", "chajutongji_dgv" }.Select(g => Ui.Field<DataGridView>(p.Form, g).Rows.Count));
             }
         }
 
