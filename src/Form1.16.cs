@@ -55,6 +55,12 @@ namespace _3DWinner
 			{
 				components.Dispose();
 			}
+			// Mono's NotifyIcon(IContainer) does not join components: left to its finalizer, the tray
+			// icon is removed from the finalizer thread at exit, and the program hangs or crashes there.
+			if (disposing)
+			{
+				notifyIcon1.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 	}

@@ -38,14 +38,37 @@ namespace AlSkin.AlForm
         // Under Mono, a form that is never disposed (every dialog shown with ShowDialog) is finalized
         // on the finalizer thread, and Mono's Form.Dispose then lays out the form that owned it or the
         // message boxes it owned, which ends the program with a GDI+ error. Forms therefore stay
-        // reachable until they are disposed.
+        // reachable until they are disposed. As the process ends, Mono finalizes every object,
+        // reachable or not, so the forms left are disposed first, on the thread that ends it.
         private static readonly List<AlBaseForm> undisposed = new List<AlBaseForm>();
+
+        static AlBaseForm()
+        {
+            AppDomain.CurrentDomain.ProcessExit += delegate
+            {
+                foreach (AlBaseForm form in undisposed.ToArray())
+                    form.Dispose();
+            };
+        }
 
         public AlBaseForm()
         {
             DoubleBuffered = true;
             undisposed.Add(this);
             Disposed += delegate { undisposed.Remove(this); };
+        }
+
+        // Mono's Form.Dispose releases only every other owned form (it walks the list it removes them
+        // from). A message box left owned by a disposed form lays that form out when it is finalized,
+        // and the program ends with a GDI+ error, so every owned form is released first.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (Form owned in OwnedForms)
+                    owned.Owner = null;
+            }
+            base.Dispose(disposing);
         }
 
         private Rectangle CloseRect
