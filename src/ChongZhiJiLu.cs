@@ -19,10 +19,14 @@ namespace _3DWinner
             tb.Columns.Add("时间");
 
             // Expects input shaped {"ds":[...]} holding flat records. The wrapper and every "]}"
-            // are removed before splitting.
+            // are removed before splitting; an empty list {"ds":[]} leaves nothing and no rows.
             string headstr = "{" + "\"" + "ds" + "\"" + ":[";
             string recstr = jspar.Replace(headstr, "");
             recstr = recstr.Replace("]}", "");
+            if (recstr == "")
+            {
+                return tb;
+            }
 
             string[] str = Regex.Split(recstr, "},");
 
@@ -30,9 +34,10 @@ namespace _3DWinner
             {
                 DataRow dr = tb.NewRow();
 
-                // Split drops the "}," separator, so the brace is restored. For example,
-                // {"ds":[{"ID":"1"},{"ID":"2"}]} yields {"ID":"1"} and {"ID":"2"}.
-                string it = str[i] + "}";
+                // Split drops the "}," separator, so the brace is restored on every piece but the
+                // last, which keeps its own. For example, {"ds":[{"ID":"1"},{"ID":"2"}]} yields
+                // {"ID":"1"} and {"ID":"2"}.
+                string it = i < str.Length - 1 ? str[i] + "}" : str[i];
 
                 using (MemoryStream sm = new MemoryStream(Encoding.UTF8.GetBytes(it)))
                 {

@@ -60,36 +60,42 @@ namespace _3DWinner
     {
       Loading loading = new Loading();
       loading.Show();
-      this.buyinfo = new BuyInfoSoapClient();
-      string xml = this.buyinfo.YuEJiLu(this.username);
-      YuEJiLu yuEJiLu = new YuEJiLu();
-      this.yue = yuEJiLu.JiLu(xml).Rows[0][0].ToString();
-      if (this.yue == "")
-        this.yue = "0";
-      WebClient webClient1 = new WebClient();
-      webClient1.DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=1");
-      XmlDocument xmlDocument = new XmlDocument();
-      string str = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-      using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
-        xmlDocument.Load(xmlReader);
-      DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
-      dataTable.Columns["QiHao"].ColumnName = "期号";
-      dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
-      dataTable.Columns["Price"].ColumnName = "价格(元)";
-      dataTable.Columns["MiaoShu"].ColumnName = "描述";
-      dataTable.Columns["ShiFouGongKai"].ColumnName = "是否公开";
-      dataTable.Columns["TuiJianShiJian"].ColumnName = "推荐时间";
-      this.result_dgv.DataSource = (object) dataTable;
-      this.result_dgv.Columns["GouMaiRen"].Visible = false;
-      for (int index = 0; index < this.result_dgv.Rows.Count; ++index)
+      try
       {
-        if (this.result_dgv.Rows[index].Cells["GouMaiRen"].Value.ToString().Trim().Contains(this.username))
-          this.result_dgv.Rows[index].DefaultCellStyle.ForeColor = Color.Red;
+        this.buyinfo = new BuyInfoSoapClient();
+        string xml = this.buyinfo.YuEJiLu(this.username);
+        YuEJiLu yuEJiLu = new YuEJiLu();
+        this.yue = yuEJiLu.JiLu(xml).Rows[0][0].ToString();
+        if (this.yue == "")
+          this.yue = "0";
+        WebClient webClient1 = new WebClient();
+        webClient1.DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=1");
+        XmlDocument xmlDocument = new XmlDocument();
+        string str = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
+        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+          xmlDocument.Load(xmlReader);
+        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
+        dataTable.Columns["QiHao"].ColumnName = "期号";
+        dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
+        dataTable.Columns["Price"].ColumnName = "价格(元)";
+        dataTable.Columns["MiaoShu"].ColumnName = "描述";
+        dataTable.Columns["ShiFouGongKai"].ColumnName = "是否公开";
+        dataTable.Columns["TuiJianShiJian"].ColumnName = "推荐时间";
+        this.result_dgv.DataSource = (object) dataTable;
+        this.result_dgv.Columns["GouMaiRen"].Visible = false;
+        for (int index = 0; index < this.result_dgv.Rows.Count; ++index)
+        {
+          if (Array.IndexOf(this.result_dgv.Rows[index].Cells["GouMaiRen"].Value.ToString().Trim().Split(','), this.username) >= 0)
+            this.result_dgv.Rows[index].DefaultCellStyle.ForeColor = Color.Red;
+        }
+        this.GetIssue();
+        this.HongQiuJinYinTongDanDuiBi();
+        this.zhanjileibie_cb.Text = "金胆银胆铜胆";
       }
-      this.GetIssue();
-      this.HongQiuJinYinTongDanDuiBi();
-      this.zhanjileibie_cb.Text = "金胆银胆铜胆";
-      loading.Close();
+      finally
+      {
+        loading.Close();
+      }
     }
 
     private void result_dgv_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -116,7 +122,7 @@ namespace _3DWinner
       this.result2_dgv.Columns["GouMaiRen"].Visible = false;
       for (int index = 0; index < this.result2_dgv.Rows.Count; ++index)
       {
-        if (this.result2_dgv.Rows[index].Cells["GouMaiRen"].Value.ToString().Trim().Contains(this.username))
+        if (Array.IndexOf(this.result2_dgv.Rows[index].Cells["GouMaiRen"].Value.ToString().Trim().Split(','), this.username) >= 0)
           this.result2_dgv.Rows[index].DefaultCellStyle.ForeColor = Color.Red;
       }
     }
@@ -125,7 +131,7 @@ namespace _3DWinner
     {
       if (e.RowIndex < 0)
         return;
-      if (!(this.qishu_cb.Text == this.issue.Trim()))
+      if (!(this.result_dgv.Rows[e.RowIndex].Cells["期号"].Value.ToString().Trim() == this.issue.Trim()))
       {
         TuiJianFangAnYuLan anYuLan = new TuiJianFangAnYuLan();
         anYuLan.path = this.path;
@@ -165,7 +171,7 @@ namespace _3DWinner
         anYuLan.tuijianren = this.result_dgv.Rows[e.RowIndex].Cells["推荐人"].Value.ToString().Trim();
         int num = (int) anYuLan.ShowDialog();
       }
-      else if (this.result_dgv.Rows[e.RowIndex].Cells["GouMaiRen"].Value.ToString().Contains(this.username))
+      else if (Array.IndexOf(this.result_dgv.Rows[e.RowIndex].Cells["GouMaiRen"].Value.ToString().Split(','), this.username) >= 0)
       {
         TuiJianFangAnYuLan anYuLan = new TuiJianFangAnYuLan();
         anYuLan.path = this.path;
@@ -199,6 +205,7 @@ namespace _3DWinner
         }
         else if (this.buyinfo.GouMaiHaoMaHuoFangAn(trim1, lx, str, this.username, trim2, trim3))
         {
+          this.yue = (int.Parse(this.yue) - int.Parse(str)).ToString();
           int num1 = (int) MessageBox.Show("购买成功!请通过【个人信息-我的账户】进行查看!");
           WoDeZhangHu woDeZhangHu = new WoDeZhangHu();
           woDeZhangHu.path = this.path;
@@ -322,7 +329,7 @@ namespace _3DWinner
         this.result_dgv.Columns["GouMaiRen"].Visible = false;
         for (int index = 0; index < this.result_dgv.Rows.Count; ++index)
         {
-          if (this.result_dgv.Rows[index].Cells["GouMaiRen"].Value.ToString().Trim().Contains(this.username))
+          if (Array.IndexOf(this.result_dgv.Rows[index].Cells["GouMaiRen"].Value.ToString().Trim().Split(','), this.username) >= 0)
             this.result_dgv.Rows[index].DefaultCellStyle.ForeColor = Color.Red;
         }
       }
@@ -348,7 +355,7 @@ namespace _3DWinner
         this.result_dgv.Columns["GouMaiRen"].Visible = false;
         for (int index = 0; index < this.result_dgv.Rows.Count; ++index)
         {
-          if (this.result_dgv.Rows[index].Cells["GouMaiRen"].Value.ToString().Trim().Contains(this.username))
+          if (Array.IndexOf(this.result_dgv.Rows[index].Cells["GouMaiRen"].Value.ToString().Trim().Split(','), this.username) >= 0)
             this.result_dgv.Rows[index].DefaultCellStyle.ForeColor = Color.Red;
         }
       }

@@ -35,11 +35,15 @@ namespace _3DWinner
             string dale = "{" + '\"' + "ds" + '\"' + ":[";
             string dat = jspar.Replace(dale, "");
             dat = dat.Replace("]}", "");
+            if (dat == "")
+            {
+                return dt;
+            }
             string[] s = Regex.Split(dat, "},");
             for (int i = 0; i < s.Length; i++)
             {
                 DataRow dr = dt.NewRow();
-                string shuju = s[i] + "}";
+                string shuju = i < s.Length - 1 ? s[i] + "}" : s[i];
                 using (MemoryStream stream2 = new MemoryStream(Encoding.UTF8.GetBytes(shuju)))
                 {
                     DataContractJsonSerializer serializer2 = new DataContractJsonSerializer(typeof(GouMaiRuanJian));

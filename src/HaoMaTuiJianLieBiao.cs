@@ -34,43 +34,48 @@ namespace _3DWinner
         {
             Loading formLoading = new Loading();
             formLoading.Show();
-            buyinfo = new BuyInfoSoapClient();
-            String yuejilu = buyinfo.YuEJiLu(username);
-            YuEJiLu yuejiluCSharp = new YuEJiLu();
-            yue = yuejiluCSharp.JiLu(yuejilu).Rows[0][0].ToString();
-            if (yue == "")
+            try
             {
-                yue = "0";
-            }
-            WebClient tuijianrenjiluCount = new WebClient();
-            tuijianrenjiluCount.DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianLieBiao.aspx?qihao=" + issue.Trim() + "&tuijianren=1");
-            XmlDocument docFile = new XmlDocument();
-            String xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();
-            docFile.Load("http://www.pelrotec.example/3dxhq/ShareNo/publish/tuijiannolist.xml?" + xmlTime);
-            StringReader sr = new StringReader(docFile.OuterXml);
-            XmlReader xr = XmlReader.Create(sr);
-            XmlSerializer xmlSearializer = new XmlSerializer(typeof(System.Data.DataTable));
-            DataTable dt = xmlSearializer.Deserialize(xr) as DataTable;
-            dt.Columns["QiHao"].ColumnName = "期号";
-            dt.Columns["TuiJianRen"].ColumnName = "推荐人";
-            dt.Columns["Price"].ColumnName = "价格(元)";
-            dt.Columns["MiaoShu"].ColumnName = "描述";
-            dt.Columns["ShiFouGongKai"].ColumnName = "是否公开";
-            dt.Columns["TuiJianShiJian"].ColumnName = "推荐时间";
-            result_dgv.DataSource = dt;
-            result_dgv.Columns["GouMaiRen"].Visible = false;
-            for (int i = 0; i < result_dgv.Rows.Count; i++)
-            {
-                if (result_dgv.Rows[i].Cells["GouMaiRen"].Value.ToString().Trim().Contains(username))
+                buyinfo = new BuyInfoSoapClient();
+                String yuejilu = buyinfo.YuEJiLu(username);
+                YuEJiLu yuejiluCSharp = new YuEJiLu();
+                yue = yuejiluCSharp.JiLu(yuejilu).Rows[0][0].ToString();
+                if (yue == "")
                 {
-                    result_dgv.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
+                    yue = "0";
                 }
+                WebClient tuijianrenjiluCount = new WebClient();
+                tuijianrenjiluCount.DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianLieBiao.aspx?qihao=" + issue.Trim() + "&tuijianren=1");
+                XmlDocument docFile = new XmlDocument();
+                String xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();
+                docFile.Load("http://www.pelrotec.example/3dxhq/ShareNo/publish/tuijiannolist.xml?" + xmlTime);
+                StringReader sr = new StringReader(docFile.OuterXml);
+                XmlReader xr = XmlReader.Create(sr);
+                XmlSerializer xmlSearializer = new XmlSerializer(typeof(System.Data.DataTable));
+                DataTable dt = xmlSearializer.Deserialize(xr) as DataTable;
+                dt.Columns["QiHao"].ColumnName = "期号";
+                dt.Columns["TuiJianRen"].ColumnName = "推荐人";
+                dt.Columns["Price"].ColumnName = "价格(元)";
+                dt.Columns["MiaoShu"].ColumnName = "描述";
+                dt.Columns["ShiFouGongKai"].ColumnName = "是否公开";
+                dt.Columns["TuiJianShiJian"].ColumnName = "推荐时间";
+                result_dgv.DataSource = dt;
+                result_dgv.Columns["GouMaiRen"].Visible = false;
+                for (int i = 0; i < result_dgv.Rows.Count; i++)
+                {
+                    if (Array.IndexOf(result_dgv.Rows[i].Cells["GouMaiRen"].Value.ToString().Trim().Split(','), username) >= 0)
+                    {
+                        result_dgv.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
+                    }
+                }
+                GetIssue();
+                HongQiuDuiBi();
+                zhanjileibie_cb.Text = "中3中2中1";
             }
-            GetIssue();
-            HongQiuDuiBi();
-            zhanjileibie_cb.Text = "中3中2中1";
-
-            formLoading.Close();
+            finally
+            {
+                formLoading.Close();
+            }
         }
 
         private void result_dgv_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -97,7 +102,7 @@ namespace _3DWinner
                 result2_dgv.Columns["GouMaiRen"].Visible = false;
                 for (int i = 0; i < result2_dgv.Rows.Count; i++)
                 {
-                    if (result2_dgv.Rows[i].Cells["GouMaiRen"].Value.ToString().Trim().Contains(username))
+                    if (Array.IndexOf(result2_dgv.Rows[i].Cells["GouMaiRen"].Value.ToString().Trim().Split(','), username) >= 0)
                     {
                         result2_dgv.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
                     }
@@ -107,7 +112,11 @@ namespace _3DWinner
 
         private void result_dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (qishu_cb.Text == issue.Trim())
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            if (result_dgv.Rows[e.RowIndex].Cells["期号"].Value.ToString().Trim() == issue.Trim())
             {
                 if (ShiFouZhuCe)
                 {
@@ -145,7 +154,7 @@ namespace _3DWinner
                         }
                         else
                         {
-                            if (result_dgv.Rows[e.RowIndex].Cells["GouMaiRen"].Value.ToString().Contains(username))
+                            if (Array.IndexOf(result_dgv.Rows[e.RowIndex].Cells["GouMaiRen"].Value.ToString().Split(','), username) >= 0)
                             {
                                 TuiJianHaoMa form = new TuiJianHaoMa();
                                 form.path = path;
@@ -185,6 +194,7 @@ namespace _3DWinner
                                     {
                                         if (buyinfo.GouMaiHaoMaHuoFangAn(tuijianren, goumairen, jiage, username, qishu, id))
                                         {
+                                            yue = (int.Parse(yue) - int.Parse(jiage)).ToString();
                                             MessageBox.Show("购买成功!请通过【个人信息-我的账户】进行查看!");
                                             WoDeZhangHu wodezhanghu = new WoDeZhangHu();
                                             wodezhanghu.path = path;
@@ -223,6 +233,10 @@ namespace _3DWinner
 
         private void result2_dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             TuiJianHaoMa form = new TuiJianHaoMa();
             form.path = path;
             form.issue = issue;
@@ -310,7 +324,7 @@ namespace _3DWinner
                 result_dgv.Columns["GouMaiRen"].Visible = false;
                 for (int i = 0; i < result_dgv.Rows.Count; i++)
                 {
-                    if (result_dgv.Rows[i].Cells["GouMaiRen"].Value.ToString().Trim().Contains(username))
+                    if (Array.IndexOf(result_dgv.Rows[i].Cells["GouMaiRen"].Value.ToString().Trim().Split(','), username) >= 0)
                     {
                         result_dgv.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
                     }
@@ -337,7 +351,7 @@ namespace _3DWinner
                 result_dgv.Columns["GouMaiRen"].Visible = false;
                 for (int i = 0; i < result_dgv.Rows.Count; i++)
                 {
-                    if (result_dgv.Rows[i].Cells["GouMaiRen"].Value.ToString().Trim().Contains(username))
+                    if (Array.IndexOf(result_dgv.Rows[i].Cells["GouMaiRen"].Value.ToString().Trim().Split(','), username) >= 0)
                     {
                         result_dgv.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
                     }

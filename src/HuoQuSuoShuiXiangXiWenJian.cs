@@ -119,10 +119,10 @@ namespace _3DWinner
         {
             File.Delete(Application.StartupPath + "\\data\\" + this.filename + ".rar");
             this.datauri = this.datauri + this.filename + ".rar";
-            Control.CheckForIllegalCrossThreadCalls = false;
+            // UpData sets the labels and the progress bar, so it runs on the UI thread once Load
+            // has returned; DownloadFile keeps the window responsive with DoEvents.
             System.Threading.ThreadStart method = new System.Threading.ThreadStart(this.UpData);
-            System.Threading.Thread thread = new System.Threading.Thread(method);
-            thread.Start();
+            base.BeginInvoke(method);
         }
         public void UpData()
         {
@@ -146,7 +146,7 @@ namespace _3DWinner
             this.jindu_pb.Visible = true;
             try
             {
-                this.DownloadFile(this.datauri, this.filename, this.jindu_pb, this.shuoming_lab);
+                this.DownloadFile(this.datauri, Application.StartupPath + "\\" + this.filename, this.jindu_pb, this.shuoming_lab);
                 string text = Application.StartupPath + "\\data\\" + this.filename + ".rar";
                 this.shuoming_lab.Text = "正在替换文件，请等待...";
                 FileInfo fileInfo = new FileInfo(Application.StartupPath + "\\" + this.filename);
@@ -169,35 +169,39 @@ namespace _3DWinner
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(URL);
                 HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
                 long contentLength = httpWebResponse.ContentLength;
-                if (prog != null)
+                if (prog != null && contentLength > 0)
                 {
                     prog.Maximum = (int)contentLength;
                 }
-                Stream responseStream = httpWebResponse.GetResponseStream();
-                Stream stream = new FileStream(filename, FileMode.Create);
-                long num2 = 0L;
-                byte[] array = new byte[1024];
-                int num3 = responseStream.Read(array, 0, array.Length);
-                while (num3 > 0)
+                using (Stream responseStream = httpWebResponse.GetResponseStream())
+                using (Stream stream = new FileStream(filename, FileMode.Create))
                 {
-                    num2 = (long)num3 + num2;
-                    Application.DoEvents();
-                    stream.Write(array, 0, num3);
-                    if (prog != null)
+                    long num2 = 0L;
+                    byte[] array = new byte[1024];
+                    int num3 = responseStream.Read(array, 0, array.Length);
+                    while (num3 > 0)
                     {
-                        prog.Value = (int)num2;
+                        num2 = (long)num3 + num2;
+                        Application.DoEvents();
+                        stream.Write(array, 0, num3);
+                        if (prog != null && contentLength > 0)
+                        {
+                            prog.Value = (int)num2;
+                        }
+                        num3 = responseStream.Read(array, 0, array.Length);
+                        num = (float)num2 / (float)contentLength * 100f;
+                        label1.Text = "当前更新进度：" + num + "%";
+                        Application.DoEvents();
                     }
-                    num3 = responseStream.Read(array, 0, array.Length);
-                    num = (float)num2 / (float)contentLength * 100f;
-                    label1.Text = "当前更新进度：" + num + "%";
-                    Application.DoEvents();
+                    this.timer1.Stop();
+                    stream.Close();
+                    responseStream.Close();
                 }
-                this.timer1.Stop();
-                stream.Close();
-                responseStream.Close();
             }
             catch (Exception)
             {
+                // XiaZaiJieYa reports a failed download; the file is not replaced.
+                throw;
             }
         }
         private void timer1_Tick(object sender, EventArgs e)

@@ -20,12 +20,6 @@ namespace _3DWinner
         public string UserName = "";
         public string LoginCount = "";
 
-        /// <summary>
-        /// What the billing service answers for an account that has no records of a kind. The
-        /// record parsers cannot read it, so such a list is left empty.
-        /// </summary>
-        private const string KongJiLu = "{\"ds\":[]}";
-
         public WoDeZhangHu()
         {
             InitializeComponent();
@@ -54,16 +48,8 @@ namespace _3DWinner
             YuEJiLu yueJiLu = new YuEJiLu();
             yue_lb.Text = "账户余额：" + yueJiLu.JiLu(buyinfo.YuEJiLu(UserName)).Rows[0][0].ToString() + "元";
 
-            string goumai = buyinfo.GouMaiRuanJianJiLu(UserName);
-            if (goumai != KongJiLu)
-            {
-                goumairuanjian_dgv.DataSource = new GouMaiRuanJianJiLu().JiLu(goumai);
-            }
-            string chongzhi = buyinfo.ChongZhiJiLu(UserName);
-            if (chongzhi != KongJiLu)
-            {
-                chongzhi_dgv.DataSource = new ChongZhiJiLu().JiLu(chongzhi);
-            }
+            goumairuanjian_dgv.DataSource = new GouMaiRuanJianJiLu().JiLu(buyinfo.GouMaiRuanJianJiLu(UserName));
+            chongzhi_dgv.DataSource = new ChongZhiJiLu().JiLu(buyinfo.ChongZhiJiLu(UserName));
         }
     }
 }

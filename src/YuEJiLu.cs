@@ -31,6 +31,10 @@ namespace _3DWinner
             string headstr = "{" + "\"" + "ds" + "\"" + ":[";
             string recstr = jspar.Replace(headstr, "");
             recstr = recstr.Replace("]}", "");
+            if (recstr == "")
+            {
+                return tb;
+            }
 
             string[] str = Regex.Split(recstr, "},");
 
@@ -38,7 +42,7 @@ namespace _3DWinner
             {
                 DataRow dr = tb.NewRow();
 
-                string it = str[i] + "}";
+                string it = i < str.Length - 1 ? str[i] + "}" : str[i];
 
                 using (MemoryStream sm = new MemoryStream(Encoding.UTF8.GetBytes(it)))
                 {

@@ -88,6 +88,11 @@ namespace _3DWinner.Tests
                 Ui.Messages(() => Ui.Click(form, "zhunquelv_btn"), opened);
                 Assert.Equal(new[] { "1", "2", "1", "0", "0" }, new[] { "ycqs_lb", "yczs_lb", "shcs_lb", "lhcs_lb", "yhcs_lb" }.Select(l => Ui.Control<Label>(opened[1], l).Text));
 
+                // A header double-click opens nothing; another issue picked but not confirmed leaves
+                // the listed item the next issue's, still for sale.
+                Assert.Empty(Open(form, "result_dgv_CellDoubleClick", -1, opened));
+                Assert.Empty(Open(form, "result2_dgv_CellDoubleClick", -1, opened));
+                Ui.Control<ComboBox>(form, "qishu_cb").Text = Past;
                 Assert.Equal(new[] { "该推荐号码售价【5.00元】,购买之后即可查看到推荐号码！是否购买？", "您的余额不足,请先进行充值!" }, Open(form, "result_dgv_CellDoubleClick", row, opened));
                 Assert.IsType<WoDeZhangHu>(opened[2]);
                 form.Close();
@@ -104,6 +109,8 @@ namespace _3DWinner.Tests
                 Assert.Equal(new[] { "号码获取成功！" }, Ui.Messages(() => Ui.Click(buyer, "qishu_btn")));
                 Assert.Equal(new[] { Past + ":8 3 4,1 2 3" }, Rows(Grid(buyer, "result_dgv"), "期号", "推荐红球").Skip(Row(buyer, "fx1")).Take(1));
                 buyer.Close();
+                // "u" is a part of the buyer's name, not a buyer.
+                Assert.StartsWith("该推荐号码售价", FirstMessageOnOpening(new HaoMaTuiJianLieBiao { username = "u", issue = next }, "fx1"));
             }
         }
 
@@ -165,6 +172,7 @@ namespace _3DWinner.Tests
                 Ui.Messages(() => Ui.Click(form, "zhunquelv_btn"), opened);
                 Assert.Equal(new[] { "1", "1", "1", "0", "0", "1", "0", "0", "0", "1" }, new[] { "ycqs_lb", "hqjd_lb", "hqyd_lb", "hqtd_lb", "wmsg_lb", "wmlg_lb", "wmyg_lb", "smsg_lb", "smlg_lb", "smyg_lb" }.Select(l => Ui.Control<Label>(opened[1], l).Text));
 
+                Ui.Control<ComboBox>(form, "qishu_cb").Text = Past;
                 Assert.Equal(new[] { "该推荐方案售价【3.00元】,购买之后即可查看到推荐号码！是否购买？", "您的余额不足,请先进行充值!" }, Open(form, "result_dgv_CellDoubleClick", row, opened));
                 Assert.IsType<WoDeZhangHu>(opened[2]);
                 form.Close();
@@ -180,6 +188,7 @@ namespace _3DWinner.Tests
                 Assert.Equal(new[] { "方案获取成功！" }, Ui.Messages(() => Ui.Click(buyer, "qishu_btn")));
                 Assert.Equal(new[] { Past + ":8" }, Rows(Grid(buyer, "result_dgv"), "期号", "红球金胆").Skip(Row(buyer, "fa1")).Take(1));
                 buyer.Close();
+                Assert.StartsWith("该推荐方案售价", FirstMessageOnOpening(new FangAnTuiJianLieBiao { username = "u", issue = next }, "fa1"));
             }
         }
 
@@ -234,6 +243,15 @@ namespace _3DWinner.Tests
         private static int Row(Form form, string tuijianren)
         {
             return Grid(form, "result_dgv").Rows.IndexOf(Grid(form, "result_dgv").Rows.Cast<DataRow>().Single(r => r["推荐人"].ToString() == tuijianren));
+        }
+
+        /// <summary>Opens the list as the user and double-clicks the recommender's item; the first message.</summary>
+        private static string FirstMessageOnOpening(Form list, string tuijianren)
+        {
+            Ui.Messages(() => list.Show());
+            string first = Open(list, "result_dgv_CellDoubleClick", Row(list, tuijianren), new List<Form>()).First();
+            list.Close();
+            return first;
         }
 
         /// <summary>Double-clicks a row through the form's handler; adds the dialogs it opens to opened, answers message boxes with OK.</summary>
