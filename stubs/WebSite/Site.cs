@@ -204,6 +204,10 @@ namespace WebSite
             }
         }
 
+        /// <summary>
+        /// One request per connection. Clients reach the site as their proxy, and Mono's keeps a
+        /// proxy connection open unless Proxy-Connection says close, so the reply says it too.
+        /// </summary>
         private void Connection(TcpClient client)
         {
             using (client)
@@ -224,7 +228,7 @@ namespace WebSite
                         }
                     }
                     string head = "HTTP/1.1 " + reply.Status + (reply.Status == 200 ? " OK" : reply.Status == 404 ? " Not Found" : " Error") + "\r\n"
-                        + "Content-Type: " + reply.ContentType + "\r\nContent-Length: " + reply.Body.Length + "\r\nConnection: close\r\n\r\n";
+                        + "Content-Type: " + reply.ContentType + "\r\nContent-Length: " + reply.Body.Length + "\r\nConnection: close\r\nProxy-Connection: close\r\n\r\n";
                     byte[] bytes = Encoding.ASCII.GetBytes(head);
                     stream.Write(bytes, 0, bytes.Length);
                     if (request.Method != "HEAD") stream.Write(reply.Body, 0, reply.Body.Length);
