@@ -83,6 +83,7 @@ namespace _3DWinner
                     #region 分析缩水条件
                     StreamReader path = new StreamReader(paths);
                     string 缩水条件 = path.ReadToEnd().Trim();
+                    path.Close();
                     // The file has been trimmed, so it holds no trailing empty line. Line 0 holds
                     // the name and is not read further. Lines 1 to 29 must stay in this fixed
                     // order, because each one is read by its index. A file with fewer lines throws
@@ -236,23 +237,24 @@ namespace _3DWinner
                     Boolean 热号与冷号比_启用 = Convert.ToBoolean(热号与冷号比_all.Split(',')[0]);
                     String 热号与冷号比_最大值 = 热号与冷号比_all.Split(',')[1];
                     Boolean 热号与冷号比_容错 = Convert.ToBoolean(热号与冷号比_all.Split(',')[2]);
-                    path.Close();
                     #endregion 分析缩水条件
 
                     //数据库路径
                     string strConn = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + this.path + ";Jet OLEDB:Database Password=<database-password>;";
-                    OleDbConnection conn = new OleDbConnection(strConn);
-                    conn.Open();
-                    string sql = "select * from [规律] where [期号]=?";
-                    OleDbDataAdapter sda = new OleDbDataAdapter(sql, conn);
-                    // OLE DB binds ? placeholders by position, so the parameter name is not used
-                    // for matching. A null period is sent as an empty string.
-                    sda.SelectCommand.Parameters.AddWithValue("@期号", qihao ?? "");
                     DataSet set = new DataSet();
-                    sda.Fill(set);
-                    // The adapter has already copied the rows into the DataSet, so the connection
-                    // can be closed before the tables are built.
-                    conn.Close();
+                    using (OleDbConnection conn = new OleDbConnection(strConn))
+                    {
+                        conn.Open();
+                        string sql = "select * from [规律] where [期号]=?";
+                        OleDbDataAdapter sda = new OleDbDataAdapter(sql, conn);
+                        // OLE DB binds ? placeholders by position, so the parameter name is not used
+                        // for matching. A null period is sent as an empty string.
+                        sda.SelectCommand.Parameters.AddWithValue("@期号", qihao ?? "");
+                        sda.Fill(set);
+                        // The adapter has already copied the rows into the DataSet, so the connection
+                        // can be closed before the tables are built.
+                        conn.Close();
+                    }
 
                     DataTable tiaojianjieguo_dt = new DataTable("www.lottery-tools.example");
                     tiaojianjieguo_dt.Columns.Add("条件名称");
@@ -1226,6 +1228,7 @@ namespace _3DWinner
 
                     StreamReader dcset = new StreamReader(dataguochenglujing);
                     string 结果筛选条件 = dcset.ReadToEnd().Trim();
+                    dcset.Close();
                     String[] 结果筛选条件_list = System.Text.RegularExpressions.Regex.Split(结果筛选条件, "\r\n");
                     for (int i = 0; i < 结果筛选条件_list.Length; i++)
                     {
@@ -1405,7 +1408,7 @@ namespace _3DWinner
                             // This path is taken from the line itself, not from the period folder.
                             // It is the text after "导入路径:" up to the first ".txt", with ".txt"
                             // added back.
-                            string path31 = Regex.Split(Regex.Split(结果筛选条件_list[i], "导入路径:")[1], ".txt")[0] + ".txt";
+                            string path31 = Regex.Split(Regex.Split(结果筛选条件_list[i], "导入路径:")[1], @"\.txt")[0] + ".txt";
                             StreamReader getset = new StreamReader(path31);
                             String[] getshuju_string = System.Text.RegularExpressions.Regex.Split(getset.ReadToEnd().Trim(), "\r\n");
                             getset.Close();

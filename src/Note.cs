@@ -38,10 +38,11 @@ namespace _3DWinner
             }
         }
 
+        private ToolTip guilvtiaojianshu_tip;
+
         private void guilvtiaojianshu_cb_MouseEnter(object sender, EventArgs e)
         {
-            // A new ToolTip is created on every mouse entry and none is disposed.
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = this.guilvtiaojianshu_tip ?? (this.guilvtiaojianshu_tip = new ToolTip());
             toolTip1.AutoPopDelay = 5000;
             toolTip1.InitialDelay = 1000;
             toolTip1.ReshowDelay = 500;
@@ -64,13 +65,24 @@ namespace _3DWinner
             string column = this.guilvming_txt.Text.Replace("]", "]]");
             string sql = "SELECT [" + column + "],COUNT(*) as [次数]  FROM [规律] group by [" + column + "]";
             OleDbConnection conn = new OleDbConnection(connStr);
-            conn.Open();
-            OleDbDataAdapter adapter = new OleDbDataAdapter(sql, conn);
-            DataSet dataSet = new DataSet();
-            adapter.Fill(dataSet);
-            this.zhunquelv_dgv.DataSource = dataSet.Tables[0];
-            conn.Close();
-            conn.Dispose();
+            try
+            {
+                conn.Open();
+                OleDbDataAdapter adapter = new OleDbDataAdapter(sql, conn);
+                DataSet dataSet = new DataSet();
+                adapter.Fill(dataSet);
+                this.zhunquelv_dgv.DataSource = dataSet.Tables[0];
+            }
+            catch
+            {
+                // An unknown rule name fails the query; the connection is closed below all the same.
+                MessageBox.Show("您输入的规律名称不存在或规律名称值不符合要求,请通过查看出球规律视图来判定规律名称值或规律名称！");
+            }
+            finally
+            {
+                conn.Close();
+                conn.Dispose();
+            }
         }
 
         private void zhunquelv_btn_Click_1(object sender, EventArgs e)
@@ -115,16 +127,26 @@ namespace _3DWinner
             // given to AddWithValue is ignored.
             string sql = "SELECT [" + column + "],COUNT(*) as [次数]  FROM [规律] where [" + column + "] like ? group by [" + column + "]";
             OleDbConnection conn = new OleDbConnection(connStr);
-            conn.Open();
-            OleDbDataAdapter adapter = new OleDbDataAdapter(sql, conn);
-            // The leading "%" with the value wrapped in parentheses matches stored rows that end
-            // with "(value)", so the label text must be exactly the bare value.
-            adapter.SelectCommand.Parameters.AddWithValue("?", "%" + gqycsz);
-            DataSet dataSet = new DataSet();
-            adapter.Fill(dataSet);
-            this.zhunquelv_dgv.DataSource = dataSet.Tables[0];
-            conn.Close();
-            conn.Dispose();
+            try
+            {
+                conn.Open();
+                OleDbDataAdapter adapter = new OleDbDataAdapter(sql, conn);
+                // The leading "%" with the value wrapped in parentheses matches stored rows that end
+                // with "(value)", so the label text must be exactly the bare value.
+                adapter.SelectCommand.Parameters.AddWithValue("?", "%" + gqycsz);
+                DataSet dataSet = new DataSet();
+                adapter.Fill(dataSet);
+                this.zhunquelv_dgv.DataSource = dataSet.Tables[0];
+            }
+            catch
+            {
+                MessageBox.Show("您输入的规律名称不存在或规律名称值不符合要求,请通过查看出球规律视图来判定规律名称值或规律名称！");
+            }
+            finally
+            {
+                conn.Close();
+                conn.Dispose();
+            }
         }
 
         private void zxqycztj_btn_Click(object sender, EventArgs e)
@@ -137,16 +159,26 @@ namespace _3DWinner
             string column = this.guilvming_txt.Text.Replace("]", "]]");
             string sql = "SELECT [" + column + "],COUNT(*) as [次数]  FROM [规律] where [" + column + "] like ? group by [" + column + "]";
             OleDbConnection conn = new OleDbConnection(connStr);
-            conn.Open();
-            OleDbDataAdapter adapter = new OleDbDataAdapter(sql, conn);
-            // Same suffix match as the current-prediction filter, built from the newest-prediction
-            // label instead.
-            adapter.SelectCommand.Parameters.AddWithValue("?", "%" + zxqycsz);
-            DataSet dataSet = new DataSet();
-            adapter.Fill(dataSet);
-            this.zhunquelv_dgv.DataSource = dataSet.Tables[0];
-            conn.Close();
-            conn.Dispose();
+            try
+            {
+                conn.Open();
+                OleDbDataAdapter adapter = new OleDbDataAdapter(sql, conn);
+                // Same suffix match as the current-prediction filter, built from the newest-prediction
+                // label instead.
+                adapter.SelectCommand.Parameters.AddWithValue("?", "%" + zxqycsz);
+                DataSet dataSet = new DataSet();
+                adapter.Fill(dataSet);
+                this.zhunquelv_dgv.DataSource = dataSet.Tables[0];
+            }
+            catch
+            {
+                MessageBox.Show("您输入的规律名称不存在或规律名称值不符合要求,请通过查看出球规律视图来判定规律名称值或规律名称！");
+            }
+            finally
+            {
+                conn.Close();
+                conn.Dispose();
+            }
         }
     }
 }

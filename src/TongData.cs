@@ -54,14 +54,16 @@ namespace _3DWinner
 
                     string strsql = "select * from [规律] where [时间] like ?";
 
-                    OleDbConnection conn = new OleDbConnection(str);
-                    conn.Open();
-                    OleDbDataAdapter odda = new OleDbDataAdapter(strsql, conn);
-                    odda.SelectCommand.Parameters.AddWithValue("@时间", "%" + m_d);
-                    DataSet ds = new DataSet();
-                    odda.Fill(ds);
-                    conn.Close();
-                    result_dgv.DataSource = ds.Tables[0];
+                    using (OleDbConnection conn = new OleDbConnection(str))
+                    {
+                        conn.Open();
+                        OleDbDataAdapter odda = new OleDbDataAdapter(strsql, conn);
+                        odda.SelectCommand.Parameters.AddWithValue("@时间", "%" + m_d);
+                        DataSet ds = new DataSet();
+                        odda.Fill(ds);
+                        conn.Close();
+                        result_dgv.DataSource = ds.Tables[0];
+                    }
                 }
                 else if (biaoshi == "期号")
                 {
@@ -73,20 +75,22 @@ namespace _3DWinner
                     string s_date = qihao.Remove(0, 4);
                     string strsql = "select * from [规律] where [期号] like ?";
 
-                    OleDbConnection conn = new OleDbConnection(str);
-                    conn.Open();
-                    OleDbDataAdapter odda = new OleDbDataAdapter(strsql, conn);
-                    odda.SelectCommand.Parameters.AddWithValue("@期号", "%" + s_date);
-                    DataSet ds = new DataSet();
-                    odda.Fill(ds);
-                    conn.Close();
-                    result_dgv.DataSource = ds.Tables[0];
+                    using (OleDbConnection conn = new OleDbConnection(str))
+                    {
+                        conn.Open();
+                        OleDbDataAdapter odda = new OleDbDataAdapter(strsql, conn);
+                        odda.SelectCommand.Parameters.AddWithValue("@期号", "%" + s_date);
+                        DataSet ds = new DataSet();
+                        odda.Fill(ds);
+                        conn.Close();
+                        result_dgv.DataSource = ds.Tables[0];
+                    }
                 }
             }
             catch
             {
                 // Any failure, such as a bad date, missing file or query error, shows only this
-                // message; the connection is not closed on that path.
+                // message; the using blocks have closed the connection.
                 MessageBox.Show("软件出错了,详细请联系官方客服QQ:123456789");
             }
         }
@@ -102,42 +106,44 @@ namespace _3DWinner
                     // empty table throws here and the catch shows the error box.
                     string strsql = "select  [时间] from [规律] order by [编号] desc ";
 
-                    OleDbConnection conn = new OleDbConnection(str);
-                    conn.Open();
-                    OleDbDataAdapter odda = new OleDbDataAdapter(strsql, conn);
-                    DataSet ds = new DataSet();
-                    odda.Fill(ds);
-
-                    //取出该期日期时间
-                    string strDate = ds.Tables[0].Rows[0]["时间"].ToString();
-                    DateTime date = Convert.ToDateTime(strDate);
-                    //计算下期日期
-                    string end_month, end_day, endDate;
-                    // The stored date plus one day, so a draw on 12-31 looks up 01-01; only month
-                    // and day are kept so every year's draw on that day matches.
-                    end_month = Convert.ToDateTime(date.AddDays(1).ToShortDateString()).Month.ToString();
-                    end_day = Convert.ToDateTime(date.AddDays(1).ToShortDateString()).Day.ToString();
-                    // Padding to two digits keeps the suffix in step with dates stored as
-                    // zero-padded strings, e.g. 3-5 becomes "03-05".
-                    if (end_month.Length == 1)
+                    using (OleDbConnection conn = new OleDbConnection(str))
                     {
-                        end_month = "0" + end_month;
-                    }
-                    if (end_day.Length == 1)
-                    {
-                        end_day = "0" + end_day;
-                    }
-                    endDate = end_month + "-" + end_day;
+                        conn.Open();
+                        OleDbDataAdapter odda = new OleDbDataAdapter(strsql, conn);
+                        DataSet ds = new DataSet();
+                        odda.Fill(ds);
 
-                    // Leading % with no trailing % matches only values that end in the month-day
-                    // suffix.
-                    string endstrsql = "select * from [规律] where [时间] like '%" + endDate + "'";
+                        //取出该期日期时间
+                        string strDate = ds.Tables[0].Rows[0]["时间"].ToString();
+                        DateTime date = Convert.ToDateTime(strDate);
+                        //计算下期日期
+                        string end_month, end_day, endDate;
+                        // The stored date plus one day, so a draw on 12-31 looks up 01-01; only month
+                        // and day are kept so every year's draw on that day matches.
+                        end_month = Convert.ToDateTime(date.AddDays(1).ToShortDateString()).Month.ToString();
+                        end_day = Convert.ToDateTime(date.AddDays(1).ToShortDateString()).Day.ToString();
+                        // Padding to two digits keeps the suffix in step with dates stored as
+                        // zero-padded strings, e.g. 3-5 becomes "03-05".
+                        if (end_month.Length == 1)
+                        {
+                            end_month = "0" + end_month;
+                        }
+                        if (end_day.Length == 1)
+                        {
+                            end_day = "0" + end_day;
+                        }
+                        endDate = end_month + "-" + end_day;
 
-                    OleDbDataAdapter oddaa = new OleDbDataAdapter(endstrsql, conn);
-                    DataSet dss = new DataSet();
-                    oddaa.Fill(dss);
-                    conn.Close();
-                    zx_dgv.DataSource = dss.Tables[0];
+                        // Leading % with no trailing % matches only values that end in the month-day
+                        // suffix.
+                        string endstrsql = "select * from [规律] where [时间] like '%" + endDate + "'";
+
+                        OleDbDataAdapter oddaa = new OleDbDataAdapter(endstrsql, conn);
+                        DataSet dss = new DataSet();
+                        oddaa.Fill(dss);
+                        conn.Close();
+                        zx_dgv.DataSource = dss.Tables[0];
+                    }
                 }
                 else if (biaoshi == "期号")
                 {
@@ -145,36 +151,38 @@ namespace _3DWinner
                     string strq = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
                     string str_q = "select  [期号] from [规律] order by [编号] desc ";
 
-                    OleDbConnection conn_q = new OleDbConnection(strq);
-                    conn_q.Open();
-                    OleDbDataAdapter odda_q = new OleDbDataAdapter(str_q, conn_q);
-                    DataSet ds_q = new DataSet();
-                    odda_q.Fill(ds_q);
-
-                    //计算下期期号
-                    string end_q = ds_q.Tables[0].Rows[0]["期号"].ToString();
-                    // Drops the four leading characters of the issue number and adds one, e.g.
-                    // "2015099" gives 99 + 1 = 100; the result is not wrapped, so an issue ending
-                    // in 999 gives "1000".
-                    string end_qi = ((int.Parse(end_q.Remove(0, 4)) + 1)).ToString();
-                    // Left-pads to three digits so the LIKE suffix lines up, e.g. 7 becomes "007"
-                    // and 42 becomes "042".
-                    if (end_qi.Length == 1)
+                    using (OleDbConnection conn_q = new OleDbConnection(strq))
                     {
-                        end_qi = "00" + end_qi;
+                        conn_q.Open();
+                        OleDbDataAdapter odda_q = new OleDbDataAdapter(str_q, conn_q);
+                        DataSet ds_q = new DataSet();
+                        odda_q.Fill(ds_q);
 
-                    }
-                    else if (end_qi.Length == 2)
-                    {
-                        end_qi = "0" + end_qi;
-                    }
-                    string endstrsql_q = "select * from [规律] where [期号] like '%" + end_qi + "'";
-                    OleDbDataAdapter oddaa_q = new OleDbDataAdapter(endstrsql_q, conn_q);
-                    DataSet dss_q = new DataSet();
-                    oddaa_q.Fill(dss_q);
+                        //计算下期期号
+                        string end_q = ds_q.Tables[0].Rows[0]["期号"].ToString();
+                        // Drops the four leading characters of the issue number and adds one, e.g.
+                        // "2015099" gives 99 + 1 = 100; the result is not wrapped, so an issue ending
+                        // in 999 gives "1000".
+                        string end_qi = ((int.Parse(end_q.Remove(0, 4)) + 1)).ToString();
+                        // Left-pads to three digits so the LIKE suffix lines up, e.g. 7 becomes "007"
+                        // and 42 becomes "042".
+                        if (end_qi.Length == 1)
+                        {
+                            end_qi = "00" + end_qi;
 
-                    conn_q.Close();
-                    zx_dgv.DataSource = dss_q.Tables[0];
+                        }
+                        else if (end_qi.Length == 2)
+                        {
+                            end_qi = "0" + end_qi;
+                        }
+                        string endstrsql_q = "select * from [规律] where [期号] like '%" + end_qi + "'";
+                        OleDbDataAdapter oddaa_q = new OleDbDataAdapter(endstrsql_q, conn_q);
+                        DataSet dss_q = new DataSet();
+                        oddaa_q.Fill(dss_q);
+
+                        conn_q.Close();
+                        zx_dgv.DataSource = dss_q.Tables[0];
+                    }
 
                 }
             }

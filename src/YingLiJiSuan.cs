@@ -19,70 +19,72 @@ namespace _3DWinner
             guilvming = (guilvming ?? "").Replace("]", "");
             string sqlcon = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
             string sql = "SELECT [" + guilvming + "] FROM [规律] where [" + guilvming + "] not like '' order by [编号] asc";
-            OleDbConnection conn = new OleDbConnection(sqlcon);
-            conn.Open();
-            OleDbDataAdapter da = new OleDbDataAdapter(sql, conn);
-            DataSet ds = new DataSet();
-            da.Fill(ds);
-            List<int> sumlist = new List<int>();
-            for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+            using (OleDbConnection conn = new OleDbConnection(sqlcon))
             {
-                // Uses the third character of each non-empty cell. A cell shorter than three
-                // characters, or with a non-digit there, throws.
-                int sum = int.Parse(ds.Tables[0].Rows[i][0].ToString().Substring(2, 1));
-                sumlist.Add(sum);
-            }
-            int sumall = 0;
-            // Digit to cost: 3→2, 4→8, 5→20, 6→40, 7→70, 8→112. Other digits add nothing. Example:
-            // digits 3, 5, 5 give 2+20+20 = 42.
-            for (int i = 0; i < sumlist.Count; i++)
-            {
-                if (sumlist[i] == 3)
+                conn.Open();
+                OleDbDataAdapter da = new OleDbDataAdapter(sql, conn);
+                DataSet ds = new DataSet();
+                da.Fill(ds);
+                List<int> sumlist = new List<int>();
+                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
-                    sumall = sumall + 1 * 2;
+                    // Uses the third character of each non-empty cell. A cell shorter than three
+                    // characters, or with a non-digit there, throws.
+                    int sum = int.Parse(ds.Tables[0].Rows[i][0].ToString().Substring(2, 1));
+                    sumlist.Add(sum);
                 }
-                if (sumlist[i] == 4)
+                int sumall = 0;
+                // Digit to cost: 3→2, 4→8, 5→20, 6→40, 7→70, 8→112. Other digits add nothing. Example:
+                // digits 3, 5, 5 give 2+20+20 = 42.
+                for (int i = 0; i < sumlist.Count; i++)
                 {
-                    sumall = sumall + 2 * 4;
+                    if (sumlist[i] == 3)
+                    {
+                        sumall = sumall + 1 * 2;
+                    }
+                    if (sumlist[i] == 4)
+                    {
+                        sumall = sumall + 2 * 4;
+                    }
+                    if (sumlist[i] == 5)
+                    {
+                        sumall = sumall + 5 * 4;
+                    }
+                    if (sumlist[i] == 6)
+                    {
+                        sumall = sumall + 10 * 4;
+                    }
+                    if (sumlist[i] == 7)
+                    {
+                        sumall = sumall + 10 * 7;
+                    }
+                    if (sumlist[i] == 8)
+                    {
+                        sumall = sumall + 14 * 8;
+                    }
                 }
-                if (sumlist[i] == 5)
-                {
-                    sumall = sumall + 5 * 4;
-                }
-                if (sumlist[i] == 6)
-                {
-                    sumall = sumall + 10 * 4;
-                }
-                if (sumlist[i] == 7)
-                {
-                    sumall = sumall + 10 * 7;
-                }
-                if (sumlist[i] == 8)
-                {
-                    sumall = sumall + 14 * 8;
-                }
-            }
 
-            // Winnings are 160 for each row whose cell starts with '3' and whose [同尾] is '0'.
-            // Example: 4 such rows give 640.
-            string sql1 = "SELECT count(*) FROM [规律] where [" + guilvming + "] like '3%' and [同尾]='0'";
-            OleDbDataAdapter da1 = new OleDbDataAdapter(sql1, conn);
-            DataSet ds1 = new DataSet();
-            da1.Fill(ds1);
-            int sumall1 = int.Parse(ds1.Tables[0].Rows[0][0].ToString()) * 160;
-            conn.Close();
-            DataTable dt = new DataTable("www.pelrotec.com");
-            dt.Columns.Add("总计花费金额");
-            dt.Columns.Add("总计中奖金额");
-            dt.Columns.Add("盈利");
+                // Winnings are 160 for each row whose cell starts with '3' and whose [同尾] is '0'.
+                // Example: 4 such rows give 640.
+                string sql1 = "SELECT count(*) FROM [规律] where [" + guilvming + "] like '3%' and [同尾]='0'";
+                OleDbDataAdapter da1 = new OleDbDataAdapter(sql1, conn);
+                DataSet ds1 = new DataSet();
+                da1.Fill(ds1);
+                int sumall1 = int.Parse(ds1.Tables[0].Rows[0][0].ToString()) * 160;
+                conn.Close();
+                DataTable dt = new DataTable("www.pelrotec.com");
+                dt.Columns.Add("总计花费金额");
+                dt.Columns.Add("总计中奖金额");
+                dt.Columns.Add("盈利");
 
-            DataRow dr = dt.NewRow();
-            dr["总计花费金额"] = sumall;
-            dr["总计中奖金额"] = sumall1;
-            // Profit is winnings minus cost and may be negative.
-            dr["盈利"] = sumall1 - sumall;
-            dt.Rows.Add(dr);
-            return dt;
+                DataRow dr = dt.NewRow();
+                dr["总计花费金额"] = sumall;
+                dr["总计中奖金额"] = sumall1;
+                // Profit is winnings minus cost and may be negative.
+                dr["盈利"] = sumall1 - sumall;
+                dt.Rows.Add(dr);
+                return dt;
+            }
         }
     }
 }

@@ -30,6 +30,8 @@ namespace _3DWinner.Tests
                 // Hits at draws 1, 2 and 5: gaps of 0 and 2 draws.
                 Assert.Equal(new[] { "0:1", "2:1" }, Rows(Grid(note, "chajutongji_dgv"), 0, 1));
             });
+            note.guilvming_txt.Text = "无此规律";
+            Assert.Equal(new[] { "您输入的规律名称不存在或规律名称值不符合要求,请通过查看出球规律视图来判定规律名称值或规律名称！" }, Ui.Messages(() => Ui.Click(note, "sytj_btn")));
             note.Close();
         }
 
