@@ -34,6 +34,7 @@ namespace _3DWinner
                     // file saved in another code page may load mangled bound text.
                     StreamReader sr = new StreamReader(fileName);
                     string content = sr.ReadToEnd();
+                    sr.Close();
                     // Lines are split on "\r\n" only. A file saved with bare "\n" endings becomes
                     // a single element, so st[1] throws IndexOutOfRange and the catch below shows
                     // the message. At least 31 lines are needed, indexed 0 to 30.
@@ -164,9 +165,6 @@ namespace _3DWinner
                     ztrcsqy_cb.Checked = Convert.ToBoolean(st[30].Split(',')[0]);
                     ztrcs1_cb.Text = st[30].Split(',')[1];
                     ztrcs2_cb.Text = st[30].Split(',')[2];
-                    // The reader is closed only on success. If any field above throws, the file
-                    // handle stays open until the reader is collected.
-                    sr.Close();
 
                     // The loading window is shown only after all fields are filled. A parse error
                     // while loading the file skips it, but the catch still calls Close on it.

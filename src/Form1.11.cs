@@ -113,11 +113,9 @@ namespace _3DWinner
             try
             {
 
-                // In this query, '次数' in ORDER BY is a quoted string literal, not a column
-                // reference. Whether rows actually sort by count therefore depends on how the
-                // OleDb provider treats it. string.Format has no placeholders here, so the string
-                // is used as written.
-                string sql = string.Format("select [大范围],count(*) as '次数' from [规律] group by [大范围] order by '次数' asc");
+                // Rows sort by count, rarest first. string.Format has no placeholders here, so the
+                // string is used as written.
+                string sql = string.Format("select [大范围],count(*) as '次数' from [规律] group by [大范围] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 // GuiLv needs path set before querying. It is copied from this form on every
@@ -132,6 +130,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
 
         }
 
@@ -142,7 +141,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [5码范围],count(*) as '次数' from [规律] group by [5码范围] order by '次数' asc");
+                string sql = string.Format("select [5码范围],count(*) as '次数' from [规律] group by [5码范围] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -153,6 +152,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void qwf1_btn_Click(object sender, EventArgs e)
@@ -162,7 +162,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [4码范围],count(*) as '次数' from [规律] group by [4码范围] order by '次数' asc");
+                string sql = string.Format("select [4码范围],count(*) as '次数' from [规律] group by [4码范围] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -173,6 +173,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         /// <summary>
@@ -186,7 +187,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by '次数' asc");
+                string sql = string.Format("select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -197,6 +198,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void swf1_btn_Click(object sender, EventArgs e)
@@ -206,7 +208,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by '次数' asc");
+                string sql = string.Format("select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -217,6 +219,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void gwf1_btn_Click(object sender, EventArgs e)
@@ -226,7 +229,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by '次数' asc");
+                string sql = string.Format("select [按位范围],count(*) as '次数' from [规律] group by [按位范围] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -237,6 +240,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
 
@@ -247,7 +251,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [前5期数],count(*) as '次数' from [规律] group by [前5期数] order by '次数' asc");
+                string sql = string.Format("select [前5期数],count(*) as '次数' from [规律] group by [前5期数] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -258,6 +262,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void qwtqsf1_btn_Click_1(object sender, EventArgs e)
@@ -267,7 +272,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [前5同期数],count(*) as '次数' from [规律] group by [前5同期数] order by '次数' asc");
+                string sql = string.Format("select [前5同期数],count(*) as '次数' from [规律] group by [前5同期数] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -278,6 +283,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void xtrqsf1_btn_Click_1(object sender, EventArgs e)
@@ -287,7 +293,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [相同日期数],count(*) as '次数' from [规律] group by [相同日期数] order by '次数' asc");
+                string sql = string.Format("select [相同日期数],count(*) as '次数' from [规律] group by [相同日期数] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -298,6 +304,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         /// <summary>
@@ -311,7 +318,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc");
+                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -322,6 +329,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void xsd52f1_btn_Click(object sender, EventArgs e)
@@ -331,7 +339,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc");
+                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -342,6 +350,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void xsd53f1_btn_Click(object sender, EventArgs e)
@@ -351,7 +360,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc");
+                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -362,6 +371,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void xsd54f1_btn_Click(object sender, EventArgs e)
@@ -371,7 +381,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc");
+                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -382,6 +392,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void xsd55f1_btn_Click(object sender, EventArgs e)
@@ -391,7 +402,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by '次数' asc");
+                string sql = string.Format("select [相似度5],count(*) as '次数' from [规律] group by [相似度5] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -402,6 +413,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         /// <summary>
@@ -415,7 +427,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [百位相同],count(*) as '次数' from [规律] group by [百位相同] order by '次数' asc");
+                string sql = string.Format("select [百位相同],count(*) as '次数' from [规律] group by [百位相同] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -426,6 +438,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void shangqichaju1f1_btn_Click(object sender, EventArgs e)
@@ -435,7 +448,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [上期差距1],count(*) as '次数' from [规律] group by [上期差距1] order by '次数' asc");
+                string sql = string.Format("select [上期差距1],count(*) as '次数' from [规律] group by [上期差距1] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -446,6 +459,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void shang4qichaju1f1_btn_Click(object sender, EventArgs e)
@@ -455,7 +469,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [上4期差距1],count(*) as '次数' from [规律] group by [上4期差距1] order by '次数' asc");
+                string sql = string.Format("select [上4期差距1],count(*) as '次数' from [规律] group by [上4期差距1] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -466,6 +480,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void acf1_btn_Click(object sender, EventArgs e)
@@ -475,7 +490,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [AC值],count(*) as '次数' from [规律] group by [AC值] order by '次数' asc");
+                string sql = string.Format("select [AC值],count(*) as '次数' from [规律] group by [AC值] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -486,6 +501,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void zsf1_btn_Click_1(object sender, EventArgs e)
@@ -495,7 +511,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [质数],count(*) as '次数' from [规律] group by [质数] order by '次数' asc");
+                string sql = string.Format("select [质数],count(*) as '次数' from [规律] group by [质数] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -506,6 +522,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
 
@@ -516,7 +533,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [连号],count(*) as '次数' from [规律] group by [连号] order by '次数' asc");
+                string sql = string.Format("select [连号],count(*) as '次数' from [规律] group by [连号] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -527,6 +544,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void zshf1_btn_Click_1(object sender, EventArgs e)
@@ -536,7 +554,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [总数和],count(*) as '次数' from [规律] group by [总数和] order by '次数' asc");
+                string sql = string.Format("select [总数和],count(*) as '次数' from [规律] group by [总数和] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -547,6 +565,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         /// <summary>
@@ -560,7 +579,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [组三],count(*) as '次数' from [规律] group by [组三] order by '次数' asc");
+                string sql = string.Format("select [组三],count(*) as '次数' from [规律] group by [组三] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -571,6 +590,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void zdxtsf1_btn_Click_1(object sender, EventArgs e)
@@ -580,7 +600,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [最大相同数],count(*) as '次数' from [规律] group by [最大相同数] order by '次数' asc");
+                string sql = string.Format("select [最大相同数],count(*) as '次数' from [规律] group by [最大相同数] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -591,6 +611,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void qhtwshf1_btn_Click(object sender, EventArgs e)
@@ -600,7 +621,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [期号同尾杀号],count(*) as '次数' from [规律] group by [期号同尾杀号] order by '次数' asc");
+                string sql = string.Format("select [期号同尾杀号],count(*) as '次数' from [规律] group by [期号同尾杀号] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -611,6 +632,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void sjtwshf1_btn_Click(object sender, EventArgs e)
@@ -620,7 +642,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [时间同尾杀号],count(*) as '次数' from [规律] group by [时间同尾杀号] order by '次数' asc");
+                string sql = string.Format("select [时间同尾杀号],count(*) as '次数' from [规律] group by [时间同尾杀号] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -631,6 +653,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void sqqhtwshf1_btn_Click(object sender, EventArgs e)
@@ -640,7 +663,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [上期期号同尾杀号],count(*) as '次数' from [规律] group by [上期期号同尾杀号] order by '次数' asc");
+                string sql = string.Format("select [上期期号同尾杀号],count(*) as '次数' from [规律] group by [上期期号同尾杀号] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -651,6 +674,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
         }
 
         private void sqsjtwshf1_btn_Click(object sender, EventArgs e)
@@ -660,7 +684,7 @@ namespace _3DWinner
             try
             {
 
-                string sql = string.Format("select [上期时间同尾杀号],count(*) as '次数' from [规律] group by [上期时间同尾杀号] order by '次数' asc");
+                string sql = string.Format("select [上期时间同尾杀号],count(*) as '次数' from [规律] group by [上期时间同尾杀号] order by count(*) asc");
                 GuiLv gulv = new GuiLv();
                 gulv.path = this.path;
                 shuoming.tiaojiantongji_dgv.DataSource = gulv.MySelectGuiLv(sql);
@@ -671,6 +695,7 @@ namespace _3DWinner
             }
 
             shuoming.ShowDialog();
+            shuoming.Dispose();
 
         }
 

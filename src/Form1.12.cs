@@ -314,21 +314,25 @@ namespace _3DWinner
                 daoruhongqiu_txt.Text = path;
                 StreamReader reader = new StreamReader(path);
                 string no = reader.ReadLine();
-                // Every line, blank ones included, must split into at least three space-separated
-                // tokens. Only the first three are kept, and anything after them is dropped.
+                // A line with fewer than three space-separated tokens, a blank one among them, is
+                // skipped. Only the first three are kept, and anything after them is dropped.
                 while (no != null)
                 {
                     string[] arr = no.Split(' ');
 
-                    dr = dt.NewRow();
-                    // Row numbers start at 1 and follow line order in the file.
-                    dr["序号"] = index + 1;
-                    dr["号码"] = arr[0].ToString() + " " + arr[1].ToString() + " " + arr[2].ToString(); ;
-                    dt.Rows.Add(dr);
-                    index = index + 1;
+                    if (arr.Length >= 3)
+                    {
+                        dr = dt.NewRow();
+                        // Row numbers start at 1 and follow line order in the file.
+                        dr["序号"] = index + 1;
+                        dr["号码"] = arr[0].ToString() + " " + arr[1].ToString() + " " + arr[2].ToString(); ;
+                        dt.Rows.Add(dr);
+                        index = index + 1;
+                    }
 
                     no = reader.ReadLine();
                 }
+                reader.Close();
                 allno_dgv.DataSource = dt;
                 // Importing counts as a step, so the imported list is saved as a snapshot and the
                 // step text is appended like a filter.
@@ -348,7 +352,7 @@ namespace _3DWinner
                 // The query counts how often each even/odd value occurs in the [规律] table, with
                 // the rarest first. Any failure is reported, and the dialog still opens with no
                 // statistics.
-                string sql = "select [偶奇比],count(*) as '次数' from [规律] group by [偶奇比] order by '次数' asc";
+                string sql = "select [偶奇比],count(*) as '次数' from [规律] group by [偶奇比] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -358,6 +362,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void rlbf1_btn_Click(object sender, EventArgs e)
@@ -367,7 +372,7 @@ namespace _3DWinner
             try
             {
                 // The query counts each hot/cold value in the same way as the even/odd statistics.
-                string sql = "select [热号与冷号比],count(*) as '次数' from [规律] group by [热号与冷号比] order by '次数' asc";
+                string sql = "select [热号与冷号比],count(*) as '次数' from [规律] group by [热号与冷号比] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -377,6 +382,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void huchishaixuan_btn_Click(object sender, EventArgs e)

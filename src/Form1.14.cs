@@ -471,13 +471,15 @@ namespace _3DWinner
 		}
         }
 
+        private System.Windows.Forms.ToolTip zntj_tip;
+
         /// <summary>
-        /// A new ToolTip is created on every mouse-enter, and earlier ones are never disposed. The
-        /// title embeds the current period count, so it reflects the latest text typed.
+        /// One ToolTip, made on the first mouse-enter, serves every later one. The title embeds the
+        /// current period count, so it reflects the latest text typed.
         /// </summary>
         private void zntj_btn_MouseEnter(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip toolTip = this.zntj_tip ?? (this.zntj_tip = new System.Windows.Forms.ToolTip());
             toolTip.AutoPopDelay = 5000;
             toolTip.InitialDelay = 10;
             toolTip.ReshowDelay =500;

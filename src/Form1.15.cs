@@ -23,9 +23,12 @@ namespace _3DWinner
                 int issueint = IssueNoList[IssueNoList.Count-1] + 1;
                 string issue = issueint.ToString();
                 string Url = "http://www.picker.example/3dxhq/TuiJianHaoMa.aspx?id=&qihao=" + issue.Trim() + "&tuijianren=demo";
-                WebClient client = new WebClient();
-                client.Encoding = System.Text.Encoding.UTF8;
-                string content = client.DownloadString(Url);
+                string content;
+                using (WebClient client = new WebClient())
+                {
+                    client.Encoding = System.Text.Encoding.UTF8;
+                    content = client.DownloadString(Url);
+                }
                 // The reply is split on CRLF. Only the third line (index 2) is used; it holds the
                 // encoded filter payload, and the two lines before it are ignored.
                 string[] data = Regex.Split(content, "\r\n");

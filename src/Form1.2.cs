@@ -13,7 +13,13 @@ namespace _3DWinner
     {
       Loading loading = new Loading();
       loading.Show();
-      int num = int.Parse(this.jbzstzj_tb.Text);
+      int num;
+      if (!int.TryParse(this.jbzstzj_tb.Text, out num) || num < 1)
+      {
+        loading.Close();
+        MessageBox.Show("请在‘显示数’中填写期数！");
+        return;
+      }
       this.JBZST(num);
       loading.Close();
     }
@@ -22,6 +28,8 @@ namespace _3DWinner
     {
       try
       {
+        // No more draws are shown than are stored.
+        count = Math.Min(count, IssueNoList.Count);
         DataTable dt = new DataTable();
         dt.Columns.Add("期号");
         dt.Columns.Add("号码");
@@ -68,8 +76,7 @@ namespace _3DWinner
           if (index < count)
           {
             // RedList holds three digits per draw, flat and in draw order, so draw i starts at
-            // i*3. The window starts count draws from the end; count larger than the number of
-            // draws indexes out of range and ends in the catch.
+            // i*3. The window starts count draws from the end.
             var arr = new int[3] 
                     {
                         RedList[(RedList.Count / 3 - count + index) * 3],
@@ -142,7 +149,12 @@ namespace _3DWinner
 
     private void chart_dgv_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-      int showCount = int.Parse(this.jbzstzj_tb.Text);
+      int showCount;
+      if (!int.TryParse(this.jbzstzj_tb.Text, out showCount) || showCount < 1)
+      {
+        MessageBox.Show("请在‘显示数’中填写期数！");
+        return;
+      }
       try
       {
         // Only the 30 digit columns (2..31) react; issue and number columns are ignored.
@@ -170,8 +182,9 @@ namespace _3DWinner
           this.sim_dgv.Visible = true;
           this.simblue_dgv.Visible = true;
           List<int> redAllNo = readAllRed.GetRedAllNo(this.path, "select [百位],[十位],[个位] from [3d] order by [期号] asc");
-          // Keep only the last showCount draws (three digits each). If fewer are stored, the
-          // negative count throws and the catch shows its message.
+          // Keep only the last showCount draws (three digits each), or all of them where fewer
+          // are stored.
+          showCount = Math.Min(showCount, redAllNo.Count / 3);
           redAllNo.RemoveRange(0, redAllNo.Count - showCount * 3);
           Sim sim = new Sim();
           sim.RedList = redAllNo;
@@ -204,10 +217,9 @@ namespace _3DWinner
           this.simblue_dgv.DataSource = (object)sim.SimBlueCount(columnIndex - 2);
         }
       }
-      catch
+      catch (InvalidOperationException)
       {
-        // Every exception here is reported as the digit not appearing in the shown window,
-        // whatever its actual cause.
+        // Sim finds no gaps for a digit that did not come out in the shown window.
         MessageBox.Show("您选择的数字在最近" + showCount.ToString() + "期尚未出现过！请将‘显示数’调大后在试！");
       }
     }

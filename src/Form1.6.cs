@@ -88,6 +88,7 @@ namespace _3DWinner
             ShuoMing sm = new ShuoMing();
             sm.sm_rtb.Text = "范围说明：红球出号的范围，默认是：0-9";
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void zsf1_btn_Click(object sender, EventArgs e)
@@ -96,9 +97,8 @@ namespace _3DWinner
             sm.sm_rtb.Text = "质数范围说明：0 1 2 3 5 7";
             try
             {
-                // The ORDER BY uses the quoted literal '次数', not the count column, so the row
-                // order is not by count.
-                string sql = "select [质数],count(*) as '次数' from [规律] group by [质数] order by '次数' asc";
+                // Rows sort by count, rarest first.
+                string sql = "select [质数],count(*) as '次数' from [规律] group by [质数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -108,6 +108,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void wqf1_btn_Click(object sender, EventArgs e)
@@ -116,7 +117,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "外圈范围说明：1 5 9";
             try
             {
-                string sql = "select [外圈],count(*) as '次数' from [规律] group by [外圈] order by '次数' asc";
+                string sql = "select [外圈],count(*) as '次数' from [规律] group by [外圈] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -126,6 +127,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
 
         }
 
@@ -135,7 +137,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "指定3个号码中尾数相同的个数";
             try
             {
-                string sql = "select [组三],count(*) as '次数' from [规律] group by [组三] order by '次数' asc";
+                string sql = "select [组三],count(*) as '次数' from [规律] group by [组三] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -145,6 +147,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void zshf1_btn_Click(object sender, EventArgs e)
@@ -153,7 +156,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "总数和范围说明：出球3个号码求和";
             try
             {
-                string sql = "select [总数和],count(*) as '次数' from [规律] group by [总数和] order by '次数' asc";
+                string sql = "select [总数和],count(*) as '次数' from [规律] group by [总数和] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -163,6 +166,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void qwqsf1_btn_Click(object sender, EventArgs e)
@@ -171,7 +175,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "前5期数范围说明：前5期出球不重复数字所组成的出号范围";
             try
             {
-                string sql = "select [前5期数],count(*) as '次数' from [规律] group by [前5期数] order by '次数' asc";
+                string sql = "select [前5期数],count(*) as '次数' from [规律] group by [前5期数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -181,6 +185,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void qwtqsf1_btn_Click(object sender, EventArgs e)
@@ -189,7 +194,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "前5同期数范围说明：前5同期出球不重复数字所组成的出号范围";
             try
             {
-                string sql = "select [前5同期数],count(*) as '次数' from [规律] group by [前5同期数] order by '次数' asc";
+                string sql = "select [前5同期数],count(*) as '次数' from [规律] group by [前5同期数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -199,6 +204,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void zdxtsf1_btn_Click(object sender, EventArgs e)
@@ -207,7 +213,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "最大相同数说明：自定义号码和历史开奖号码每注进行比较，然后得出最大相同个数";
             try
             {
-                string sql = "select [最大相同数],count(*) as '次数' from [规律] group by [最大相同数] order by '次数' asc";
+                string sql = "select [最大相同数],count(*) as '次数' from [规律] group by [最大相同数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -217,6 +223,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
 
         }
 
@@ -226,7 +233,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "相同日期数范围说明：历史上本期出球出号不重复范围。";
             try
             {
-                string sql = "select [相同日期数],count(*) as '次数' from [规律] group by [相同日期数] order by '次数' asc";
+                string sql = "select [相同日期数],count(*) as '次数' from [规律] group by [相同日期数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(sql);
@@ -236,6 +243,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void szh1f1_btn_Click(object sender, EventArgs e)
@@ -243,6 +251,7 @@ namespace _3DWinner
             ShuoMing sm = new ShuoMing();
             sm.sm_rtb.Text = "四组号1范围说明：0 2 3 4 6 7 9";
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void szh2f1_btn_Click(object sender, EventArgs e)
@@ -250,6 +259,7 @@ namespace _3DWinner
             ShuoMing sm = new ShuoMing();
             sm.sm_rtb.Text = "四组号2范围说明：0 1 2 4 5 7 8 9";
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void szh3f1_btn_Click(object sender, EventArgs e)
@@ -257,6 +267,7 @@ namespace _3DWinner
             ShuoMing sm = new ShuoMing();
             sm.sm_rtb.Text = "四组号3范围说明：0 1 3 4 5 6 8";
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void szh4f1_btn_Click(object sender, EventArgs e)
@@ -264,6 +275,7 @@ namespace _3DWinner
             ShuoMing sm = new ShuoMing();
             sm.sm_rtb.Text = "四组号4范围说明：1 2 3 5 6 7 9";
             sm.ShowDialog();
+            sm.Dispose();
         }
 
         private void daochu_btn_Click(object sender, EventArgs e)
@@ -567,6 +579,7 @@ namespace _3DWinner
             // The remote call returns at least three strings: text, id and a flag. Index 2 chooses
             // between the number view ("HaoMa") and the scheme view.
             List<string> list = myguanggao.HuoQuGuangGaoCS();
+            myguanggao.Close();
 
             string str = list[0];
             string myflag = list[2];

@@ -29,6 +29,7 @@ namespace _3DWinner
                 //筛选数据
                 StreamReader sr = new StreamReader(filename); //奖号条件
                 string nr = sr.ReadToEnd();
+                sr.Close();
 
                 // Lines must end in "\r\n". A file with bare "\n" endings comes back as a single
                 // element, so vs[1] throws IndexOutOfRangeException. An empty file also gives one
@@ -162,9 +163,6 @@ namespace _3DWinner
                 ztrcsqy_cb.Checked = Convert.ToBoolean((vs[30].Split(','))[0]);
                 ztrcs1_cb.Text = (vs[30].Split(','))[1];
                 ztrcs2_cb.Text = (vs[30].Split(','))[2];
-                // The reader is closed only after every field has been read. If any read throws
-                // first, this line is never reached.
-                sr.Close();
                 // Success is reported only when all 31 lines parsed without throwing.
                 MessageBox.Show("条件读取成功！");
             }

@@ -99,11 +99,13 @@ namespace _3DWinner
             System.Diagnostics.Process.Start("http://www.lottohelper.example/");
         }
 
+        private ToolTip pictureBox1_tip;
+
         private void pictureBox1_MouseEnter(object sender, EventArgs e)
         {
-            // A new ToolTip is created on each hover, and it sets its own title and delays for
-            // this picture box.
-            ToolTip tp = new ToolTip();
+            // The picture box's own ToolTip, made on the first hover, with its own title and
+            // delays.
+            ToolTip tp = this.pictureBox1_tip ?? (this.pictureBox1_tip = new ToolTip());
                  /* 设置气泡停留时间 */
                     tp.AutoPopDelay = 5000;
                  /* 设置气泡延迟时间 */
@@ -120,27 +122,30 @@ namespace _3DWinner
         private void 插入数据ToolStripMenuItem_Click(object sender, EventArgs e)
         {
            string conString = "Data Source=localhost;Initial Catalog=Winner;Integrated Security=True";
-           SqlConnection con = new SqlConnection(conString);
-           con.Open();
-           string sql = "";
-           // These grid column names must line up one-to-one with the column list in the INSERT
-           // below. Entry j becomes parameter @pj.
-           string[] columns = { "时间", "期号", "号码", "大范围", "4码范围", "前5期数", "前5同期数", "相同日期数", "相似度5", "质数", "偶奇比", "总数和", "同尾", "热号与冷号比", "最大相同数", "相同数为3的期数", "期号同尾杀号", "时间同尾杀号" };
-            // Each grid row gets its own command and its own round trip, all on the one connection
-            // opened above.
-            for (int i = 0; i < display_dgv.Rows.Count; i++)
-            {
-                sql = "INSERT INTO [Winner].[dbo].[3DWinner]([时间] ,[期号] ,[号码],[大范围],[4码范围],[前5期数],[前5同期数] ,[相同日期数],[相似度5] ,[质数] ,[偶奇比] ,[总数和],[同尾] ,[热号与冷号比] ,[最大相同数] ,[相同数为3的期数] ,[期号同尾杀号] ,[时间同尾杀号]) VALUES (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17)";
-                SqlCommand cmd = new SqlCommand(sql, con);
-                for (int j = 0; j < columns.Length; j++)
+           // The connection is closed by the using block, also when an insert fails.
+           using (SqlConnection con = new SqlConnection(conString))
+           {
+               con.Open();
+               string sql = "";
+               // These grid column names must line up one-to-one with the column list in the INSERT
+               // below. Entry j becomes parameter @pj.
+               string[] columns = { "时间", "期号", "号码", "大范围", "4码范围", "前5期数", "前5同期数", "相同日期数", "相似度5", "质数", "偶奇比", "总数和", "同尾", "热号与冷号比", "最大相同数", "相同数为3的期数", "期号同尾杀号", "时间同尾杀号" };
+                // Each grid row gets its own command and its own round trip, all on the one connection
+                // opened above.
+                for (int i = 0; i < display_dgv.Rows.Count; i++)
                 {
-                    // Every cell is sent as a string, whatever type the grid column holds.
-                    cmd.Parameters.AddWithValue("@p" + j, display_dgv.Rows[i].Cells[columns[j]].Value.ToString());
-                }
-                cmd.ExecuteNonQuery();
+                    sql = "INSERT INTO [Winner].[dbo].[3DWinner]([时间] ,[期号] ,[号码],[大范围],[4码范围],[前5期数],[前5同期数] ,[相同日期数],[相似度5] ,[质数] ,[偶奇比] ,[总数和],[同尾] ,[热号与冷号比] ,[最大相同数] ,[相同数为3的期数] ,[期号同尾杀号] ,[时间同尾杀号]) VALUES (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17)";
+                    SqlCommand cmd = new SqlCommand(sql, con);
+                    for (int j = 0; j < columns.Length; j++)
+                    {
+                        // Every cell is sent as a string, whatever type the grid column holds.
+                        cmd.Parameters.AddWithValue("@p" + j, display_dgv.Rows[i].Cells[columns[j]].Value.ToString());
+                    }
+                    cmd.ExecuteNonQuery();
 
-            }
-            con.Close();
+                }
+                con.Close();
+           }
             MessageBox.Show("插入完成！");
 
         }
@@ -234,14 +239,15 @@ namespace _3DWinner
             }
         }
 
+        private ToolTip mystart_tip;
+
         private void mystart_btn_MouseEnter(object sender, EventArgs e)
         {
             // The hint only appears while the input box is disabled, which means the user is not
             // registered.
             if (bilecode_txt.Enabled == false)
             {
-                // A new ToolTip is created on every mouse enter.
-                ToolTip tp = new ToolTip();
+                ToolTip tp = this.mystart_tip ?? (this.mystart_tip = new ToolTip());
                 /* 设置气泡停留时间 */
                 tp.AutoPopDelay = 5000;
                 /* 设置气泡延迟时间 */
@@ -261,11 +267,13 @@ namespace _3DWinner
 
         }
 
+        private ToolTip sql_tip;
+
         private void sql_btn_MouseEnter(object sender, EventArgs e)
         {
             if (sql_txt.Enabled == false)
             {
-                ToolTip tp = new ToolTip();
+                ToolTip tp = this.sql_tip ?? (this.sql_tip = new ToolTip());
                 /* 设置气泡停留时间 */
                 tp.AutoPopDelay = 5000;
                 /* 设置气泡延迟时间 */
@@ -376,15 +384,19 @@ namespace _3DWinner
             System.Diagnostics.Process.Start("http://www.lottohelper.example/");
         }
 
+        private ToolTip gongao_tip;
+
         private void gongao_lab_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = this.gongao_tip ?? (this.gongao_tip = new ToolTip());
             tp.ShowAlways = true;
         }
 
+        private ToolTip sim_tip;
+
         private void sim_dgv_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = this.sim_tip ?? (this.sim_tip = new ToolTip());
             string str = "此处列表显示鼠标单击区域数字和其他数字(0-9)一起出现的次数!如：单击0后,列表中0对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,0和0一起出现的次数是4";
             tp.ToolTipTitle = str;
             tp.IsBalloon = true; 
@@ -394,9 +406,11 @@ namespace _3DWinner
             tp.SetToolTip(sim_dgv," ");
         }
 
+        private ToolTip simblue2_tip;
+
         private void simblue2_dgv_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = this.simblue2_tip ?? (this.simblue2_tip = new ToolTip());
             string str = "此处列表显示鼠标单击区域数字(分百十个位)在最新100期内，总计出现次数、最小差距、最大差距、目前差距、平均差距以及差距集合！";
             tp.ToolTipTitle = str;
             tp.ShowAlways = true;
@@ -404,9 +418,11 @@ namespace _3DWinner
             tp.SetToolTip(simblue2_dgv, " ");
         }
 
+        private ToolTip simblue_tip;
+
         private void simblue_dgv_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = this.simblue_tip ?? (this.simblue_tip = new ToolTip());
             string str = "此处列表显示鼠标单击区域数字(不分百十个位)在最新100期内，总计出现次数、最小差距、最大差距、目前差距、平均差距以及差距集合！其中-1代表：该数字在同一期内出现了2次！";
             tp.ToolTipTitle = str;
             tp.IsBalloon = true; 

@@ -210,11 +210,12 @@ namespace _3DWinner
                 XmlDocument xmlDoc2 = new XmlDocument();
                 xmlDoc2.XmlResolver = null;
                 xmlDoc2.Load(xmlURL); //加载线上XML文件
-                string NewVersion = xmlDoc2.DocumentElement.ChildNodes[2].InnerText.Replace(".", "");//获取XML发行版本号
+                string NewVersion = xmlDoc2.DocumentElement.ChildNodes[2].InnerText;//获取XML发行版本号
                 
-                // Any failure (missing Updata.xml, no network, non-numeric text) is swallowed, and
+                // Versions compare part by part, so 1.10.0 is newer than 1.9.9. Any failure (missing
+                // Updata.xml, no network, a version that is not numbers and dots) is swallowed, and
                 // the method returns false, meaning "no update".
-                if (int.Parse(NewVersion) > int.Parse(version.Replace(".", "")))//如果线上版本比本地版大
+                if (new Version(NewVersion) > new Version(version))//如果线上版本比本地版大
                 {
                     zt = true;
                 }
@@ -233,9 +234,8 @@ namespace _3DWinner
                 string lie = guilvmingcheng_cb.Text.Replace("]", "");//规律名称
                 // A ']' in the chosen name would end the bracketed identifier early, so it is
                 // removed. The name is still pasted into the SQL, so only column names from the
-                // combo should reach here. Sorting on the quoted literal '次数' sorts on a constant,
-                // not on the count column.
-                string cha = "select [" + lie + "],count(*) as '次数' from [规律] group by [" + lie + "] order by '次数' asc";
+                // combo should reach here. Rows sort by count, rarest first.
+                string cha = "select [" + lie + "],count(*) as '次数' from [规律] group by [" + lie + "] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 hqchglss_dgv.DataSource = gl.MySelectGuiLv(cha);
@@ -359,7 +359,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "连号说明：如果开奖号码为：1 2 3，则连号为：2";
             try
             {
-                string cha = "select [连号],count(*) as '次数' from [规律] group by [连号] order by '次数' asc";
+                string cha = "select [连号],count(*) as '次数' from [规律] group by [连号] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(cha);//条件统计
@@ -370,6 +370,7 @@ namespace _3DWinner
             }
             // The dialog opens even if the statistics query failed; its grid is just left empty.
             sm.ShowDialog();
+            sm.Dispose();
         }
         /// <summary>
         /// 同位号说明
@@ -380,7 +381,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "同位号说明：本期开奖号码与上期开奖号码中相同位置相同的个数！";
             try
             {
-                string cha = "select [同位数],count(*) as '次数' from [规律] group by [同位数] order by '次数' asc";
+                string cha = "select [同位数],count(*) as '次数' from [规律] group by [同位数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(cha);//条件统计
@@ -390,6 +391,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
         private void button3_Click(object sender, EventArgs e)
         {
@@ -397,7 +399,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "上期差距1说明：本期开奖号码与上期开奖号码差值为1的次数";
             try
             {
-                string cha = "select [上期差距1],count(*) as '次数' from [规律] group by [上期差距1] order by '次数' asc";
+                string cha = "select [上期差距1],count(*) as '次数' from [规律] group by [上期差距1] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(cha);//条件统计
@@ -407,6 +409,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
         private void button4_Click(object sender, EventArgs e)
         {
@@ -414,7 +417,7 @@ namespace _3DWinner
             sm.sm_rtb.Text = "上4期差距1说明：本期开奖号码与上4期开奖号码差值为1的次数";
             try
             {
-                string cha = "select [上4期差距1],count(*) as '次数' from [规律] group by [上4期差距1] order by '次数' asc";
+                string cha = "select [上4期差距1],count(*) as '次数' from [规律] group by [上4期差距1] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(cha);//条件统计
@@ -424,6 +427,7 @@ namespace _3DWinner
                 MessageBox.Show("查询此规律统计信息出错！请确认规律名称时候存在！");
             }
             sm.ShowDialog();
+            sm.Dispose();
         }
         /// <summary>
         /// 双击单元格进行
@@ -540,13 +544,14 @@ namespace _3DWinner
                 }
         }
         }
+        private ToolTip hqxqchtj_tip;
+
         /// <summary>
         /// 最新期数漏现信息说明
         /// </summary>
         private void hqxqchtj_dgv_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip is created on every hover and is never disposed.
-            ToolTip TP = new ToolTip();
+            ToolTip TP = this.hqxqchtj_tip ?? (this.hqxqchtj_tip = new ToolTip());
             string shuom = "此处列表显示鼠标单击区域数字(分百十个位)在最新100期内，上次出现该数后，下期该位出现其他数字的次数！";
             TP.ToolTipTitle = shuom;
             TP.ShowAlways = true;//总是显示

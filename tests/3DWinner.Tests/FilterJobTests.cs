@@ -82,7 +82,8 @@ namespace _3DWinner.Tests
         {
             string import = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
             string export = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllText(import, "1 2 3\r\n3 8 4\r\n5 6 7\r\n8 8 1\r\n0 3 8\r\n");
+            // The blank line is skipped.
+            File.WriteAllText(import, "1 2 3\r\n3 8 4\r\n\r\n5 6 7\r\n8 8 1\r\n0 3 8\r\n");
             try
             {
                 using (Program1 p = Open(Program1.Start()))

@@ -19,6 +19,13 @@ namespace _3DWinner.Tests
                 DataGridView trend = Ui.Field<DataGridView>(p.Form, "chart_dgv");
                 Assert.Equal(51, trend.Rows.Count);
                 Assert.Equal("2026292", trend.Rows[0].Cells["期号"].Value.ToString());
+
+                // A count that is no number is asked for again; one above the 698 stored draws shows them all.
+                Ui.Messages(() => Ui.Field<TextBox>(p.Form, "jbzstzj_tb").Text = "x");
+                Assert.Equal(new[] { "请在‘显示数’中填写期数！" }, Ui.Messages(() => Ui.Click(p.Form, "jbzstRefresh_btn")));
+                Ui.Messages(() => Ui.Field<TextBox>(p.Form, "jbzstzj_tb").Text = "5000");
+                Ui.Click(p.Form, "jbzstRefresh_btn");
+                Assert.Equal(699, trend.Rows.Count);
             }
         }
 
@@ -38,6 +45,13 @@ namespace _3DWinner.Tests
                 Assert.Equal(10, next.Columns.Count);
                 Assert.True(int.Parse(tens.Rows[0]["出现次数"].ToString()) > 0);
                 Assert.True(int.Parse(any.Rows[0]["出现次数"].ToString()) >= int.Parse(tens.Rows[0]["出现次数"].ToString()));
+
+                // A count that is no number is asked for again; one above the stored draws counts them all.
+                DataGridViewCellEventArgs click = new DataGridViewCellEventArgs(15, 0);
+                Ui.Messages(() => Ui.Field<TextBox>(p.Form, "jbzstzj_tb").Text = "x");
+                Assert.Equal(new[] { "请在‘显示数’中填写期数！" }, Ui.Messages(() => Ui.Handle(p.Form, "chart_dgv_CellClick", click)));
+                Ui.Messages(() => Ui.Field<TextBox>(p.Form, "jbzstzj_tb").Text = "5000");
+                Assert.Empty(Ui.Messages(() => Ui.Handle(p.Form, "chart_dgv_CellClick", click)));
             }
         }
 
