@@ -544,6 +544,7 @@ namespace _3DWinner
                 }
         }
         }
+
         private ToolTip hqxqchtj_tip;
 
         /// <summary>
