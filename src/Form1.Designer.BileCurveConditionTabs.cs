@@ -7,7 +7,6 @@ namespace _3DWinner
     public partial class Form1 : AlSkin.AlForm.AlBaseForm
     {
         /// <summary>
-        /// InitializeComponent的第2部分
         /// 初始化胆码模式、曲线图模式、条件选号等各个标签页
         /// </summary>
         private void InitializeComponentPart2()
