@@ -1,16 +1,3 @@
-using System.Windows.Forms.DataVisualization.Charting;
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Linq;
-using System.Security;
-using System.Security.Cryptography;
-using System.ServiceModel;
-using System.Windows.Forms;
-
 namespace _3DWinner
 {
     public partial class Form1 : AlSkin.AlForm.AlBaseForm

@@ -1,8 +1,4 @@
 using AlSkin.AlForm;
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace _3DWinner
 {

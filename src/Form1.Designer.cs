@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Threading;
 using AlSkin.AlForm;
-using System.Data.SqlClient;
-using System.ServiceModel;
 
 namespace _3DWinner
 {
