@@ -311,7 +311,7 @@ namespace _3DWinner
                                 // by the per-position conditions further down.
                                 int[] daima = new int[3] { feiqizhi[i], feiqizhi[j], feiqizhi[k] };
                                 //定位胆
-                                int pddfws = (int)(samecount.samecountValue(daima, dfws));
+                                int pddfws = samecount.samecountValue(daima, dfws);
 
 
                                 // Pattern for every condition below. The qy box enables the check.
@@ -334,7 +334,7 @@ namespace _3DWinner
                                 }
 
 
-                                int pwmds = (int)(samecount.samecountValue(daima, wmfws));
+                                int pwmds = samecount.samecountValue(daima, wmfws);
 
 
                                 if (wmfwqy_cb.Checked)
@@ -351,7 +351,7 @@ namespace _3DWinner
                                 }
 
 
-                                int psmds = (int)(samecount.samecountValue(daima, smfws));
+                                int psmds = samecount.samecountValue(daima, smfws);
 
 
                                 if (smfwqy_cb.Checked)
@@ -368,7 +368,7 @@ namespace _3DWinner
                                 }
                                 // Only the first digit of the candidate is tested against its own
                                 // list. The next two checks use the second and third digits.
-                                int pbws = (int)(samecount.sameboolValue(bwfws, daima[0]));
+                                int pbws = samecount.sameboolValue(bwfws, daima[0]);
 
 
                                 if (bwqy_cb.Checked)
@@ -385,7 +385,7 @@ namespace _3DWinner
                                 }
 
 
-                                int psws = (int)(samecount.sameboolValue(swfws, daima[1]));
+                                int psws = samecount.sameboolValue(swfws, daima[1]);
 
 
                                 if (swqy_cb.Checked)
@@ -400,7 +400,7 @@ namespace _3DWinner
                                             continue;
                                     }
                                 }
-                                int pgws = (int)(samecount.sameboolValue(gwfws, daima[2]));
+                                int pgws = samecount.sameboolValue(gwfws, daima[2]);
 
 
                                 if (gwqy_cb.Checked)
@@ -418,7 +418,7 @@ namespace _3DWinner
 
                                 // These two compare against lists held on the form, not against
                                 // the text boxes read above.
-                                int pq5qs = (int)(samecount.samecountValue2(daima, listlfn));
+                                int pq5qs = samecount.samecountValue2(daima, listlfn);
 
 
                                 if (q5qsqy_cb.Checked)
@@ -434,7 +434,7 @@ namespace _3DWinner
                                     }
                                 }
 
-                                int pq5tqs = (int)(samecount.samecountValue2(daima, listsifn));
+                                int pq5tqs = samecount.samecountValue2(daima, listsifn);
 
 
                                 if (q5tqsqy_cb.Checked)
@@ -451,7 +451,7 @@ namespace _3DWinner
                                 }
 
 
-                                int pxtr = (int)(samecount.samecountValue(daima, xtrqshs));
+                                int pxtr = samecount.samecountValue(daima, xtrqshs);
 
 
                                 if (xtrqsqy_cb.Checked)
@@ -471,7 +471,7 @@ namespace _3DWinner
  
                                 // Each of the next five checks compares the candidate with one
                                 // past draw, newest first. Each has its own bounds.
-                                int pxsd51 = (int)(samecount.samecountValue(daima, q1sq5));
+                                int pxsd51 = samecount.samecountValue(daima, q1sq5);
 
 
                                 if (xsd51qy_cb.Checked)
@@ -489,7 +489,7 @@ namespace _3DWinner
 
 
 
-                                int pxsd52 = (int)(samecount.samecountValue(daima, q2sq5));
+                                int pxsd52 = samecount.samecountValue(daima, q2sq5);
 
 
                                 if (xsd52qy_cb.Checked)
@@ -507,7 +507,7 @@ namespace _3DWinner
 
 
 
-                                int pxsd53 = (int)(samecount.samecountValue(daima, q3sq5));
+                                int pxsd53 = samecount.samecountValue(daima, q3sq5);
 
 
                                 if (xsd53qy_cb.Checked)
@@ -525,7 +525,7 @@ namespace _3DWinner
 
 
 
-                                int pxsd54 = (int)(samecount.samecountValue(daima, q4sq5));
+                                int pxsd54 = samecount.samecountValue(daima, q4sq5);
 
 
                                 if (xsd54qy_cb.Checked)
@@ -543,7 +543,7 @@ namespace _3DWinner
 
 
 
-                                int pxsd55 = (int)(samecount.samecountValue(daima, q5sq5));
+                                int pxsd55 = samecount.samecountValue(daima, q5sq5);
 
 
                                 if (xsd55qy_cb.Checked)
@@ -561,7 +561,7 @@ namespace _3DWinner
 
 
 
-                                int pts = (int)(simlastfive.tongweishu(q1sq5, daima));
+                                int pts = simlastfive.tongweishu(q1sq5, daima);
 
 
                                 if (twhqy_cb.Checked)
@@ -615,7 +615,7 @@ namespace _3DWinner
 
 
 
-                                int ac1s = (int)(ac.ACValue(daima));
+                                int ac1s = ac.ACValue(daima);
 
 
                                 if (acqy_cb.Checked)
@@ -647,7 +647,7 @@ namespace _3DWinner
                                 }
 
 
-                                int plh = (int)(samecount.LianHao(daima));
+                                int plh = samecount.LianHao(daima);
                                 if (lhqy_cb.Checked)
                                 {
                                     if (lianhao1 <= plh && plh <= lianhao2)
@@ -664,7 +664,7 @@ namespace _3DWinner
 
 
 
-                                int pzh = (int)sumall.sumallValue(daima);
+                                int pzh = sumall.sumallValue(daima);
 
 
                                 if (zshqy_cb.Checked)
@@ -699,7 +699,7 @@ namespace _3DWinner
 
                                 // The number of stored draws is passed along with the flat list.
                                 // With 30 stored digits that is 10 draws.
-                                int hods = (int)(maxsim.maxsimCount(daima, RedList.Count / 3, RedList));
+                                int hods = maxsim.maxsimCount(daima, RedList.Count / 3, RedList);
 
 
                                 if (zdxtsqy_cb.Checked)
@@ -722,7 +722,7 @@ namespace _3DWinner
                                 // digit. In order, these are the next issue's last digit, today's
                                 // day digit, the latest issue's last digit, and the latest draw
                                 // date's last character.
-                                int qhtwsh = (int)(samecount.sameboolValue(daima, predff));
+                                int qhtwsh = samecount.sameboolValue(daima, predff);
 
 
                                 if (qhtwshqy_cb.Checked)
@@ -741,7 +741,7 @@ namespace _3DWinner
 
 
 
-                                int sjtwsh = (int)(samecount.sameboolValue(daima, currr));
+                                int sjtwsh = samecount.sameboolValue(daima, currr);
 
 
                                 if (sjtwshqy_cb.Checked)
@@ -759,7 +759,7 @@ namespace _3DWinner
 
 
 
-                                int sqqhtwsh = (int)(samecount.sameboolValue(daima, prevff));
+                                int sqqhtwsh = samecount.sameboolValue(daima, prevff);
 
 
                                 if (sqqhtwshqy_cb.Checked)
@@ -777,7 +777,7 @@ namespace _3DWinner
 
 
 
-                                int sqsjtwsh = (int)(samecount.sameboolValue(daima, predzz));
+                                int sqsjtwsh = samecount.sameboolValue(daima, predzz);
 
 
                                 if (sqsjtwshqy_cb.Checked)
@@ -817,8 +817,8 @@ namespace _3DWinner
                                 // Both counts are computed even when the condition is disabled.
                                 // Their text forms are joined without a separator, so counts 1 and
                                 // 0 must be listed as "10".
-                                int prhjh = (int)samecount.samecountValue(daima, rhjhs);
-                                int plhjh = (int)samecount.samecountValue(daima, lhjhs);
+                                int prhjh = samecount.samecountValue(daima, rhjhs);
+                                int plhjh = samecount.samecountValue(daima, lhjhs);
 
 
                                 if (rhylhbqy_cb.Checked)
@@ -907,7 +907,7 @@ namespace _3DWinner
                         int[] daima = new int[3] { int.Parse(daorudaima[0]), int.Parse(daorudaima[1]), int.Parse(daorudaima[2]) };
 
                         //定位胆
-                        int pddfws = (int)(samecount.samecountValue(daima, dfws));
+                        int pddfws = samecount.samecountValue(daima, dfws);
 
 
                         // Same pass, tolerate or skip rule as in range mode. Here continue skips
@@ -926,7 +926,7 @@ namespace _3DWinner
                         }
 
 
-                        int pwmds = (int)(samecount.samecountValue(daima, wmfws));
+                        int pwmds = samecount.samecountValue(daima, wmfws);
 
 
                         if (wmfwqy_cb.Checked)
@@ -943,7 +943,7 @@ namespace _3DWinner
                         }
 
 
-                        int psmds = (int)(samecount.samecountValue(daima, smfws));
+                        int psmds = samecount.samecountValue(daima, smfws);
 
 
                         if (smfwqy_cb.Checked)
@@ -958,7 +958,7 @@ namespace _3DWinner
                                     continue;
                             }
                         }
-                        int pbws = (int)(samecount.sameboolValue(bwfws, daima[0]));
+                        int pbws = samecount.sameboolValue(bwfws, daima[0]);
 
 
                         if (bwqy_cb.Checked)
@@ -975,7 +975,7 @@ namespace _3DWinner
                         }
 
 
-                        int psws = (int)(samecount.sameboolValue(swfws, daima[1]));
+                        int psws = samecount.sameboolValue(swfws, daima[1]);
 
 
                         if (swqy_cb.Checked)
@@ -990,7 +990,7 @@ namespace _3DWinner
                                     continue;
                             }
                         }
-                        int pgws = (int)(samecount.sameboolValue(gwfws, daima[2]));
+                        int pgws = samecount.sameboolValue(gwfws, daima[2]);
 
 
                         if (gwqy_cb.Checked)
@@ -1006,7 +1006,7 @@ namespace _3DWinner
                             }
                         }
 
-                        int pq5qs = (int)(samecount.samecountValue2(daima, listlfn));
+                        int pq5qs = samecount.samecountValue2(daima, listlfn);
 
 
                         if (q5qsqy_cb.Checked)
@@ -1022,7 +1022,7 @@ namespace _3DWinner
                             }
                         }
 
-                        int pq5tqs = (int)(samecount.samecountValue2(daima, listsifn));
+                        int pq5tqs = samecount.samecountValue2(daima, listsifn);
 
 
                         if (q5tqsqy_cb.Checked)
@@ -1039,7 +1039,7 @@ namespace _3DWinner
                         }
 
 
-                        int pxtr = (int)(samecount.samecountValue(daima, xtrqshs));
+                        int pxtr = samecount.samecountValue(daima, xtrqshs);
 
 
                         if (xtrqsqy_cb.Checked)
@@ -1057,7 +1057,7 @@ namespace _3DWinner
 
 
 
-                        int pxsd51 = (int)(samecount.samecountValue(daima, q1sq5));
+                        int pxsd51 = samecount.samecountValue(daima, q1sq5);
 
 
                         if (xsd51qy_cb.Checked)
@@ -1075,7 +1075,7 @@ namespace _3DWinner
 
 
 
-                        int pxsd52 = (int)(samecount.samecountValue(daima, q2sq5));
+                        int pxsd52 = samecount.samecountValue(daima, q2sq5);
 
 
                         if (xsd52qy_cb.Checked)
@@ -1093,7 +1093,7 @@ namespace _3DWinner
 
 
 
-                        int pxsd53 = (int)(samecount.samecountValue(daima, q3sq5));
+                        int pxsd53 = samecount.samecountValue(daima, q3sq5);
 
 
                         if (xsd53qy_cb.Checked)
@@ -1111,7 +1111,7 @@ namespace _3DWinner
 
 
 
-                        int pxsd54 = (int)(samecount.samecountValue(daima, q4sq5));
+                        int pxsd54 = samecount.samecountValue(daima, q4sq5);
 
 
                         if (xsd54qy_cb.Checked)
@@ -1129,7 +1129,7 @@ namespace _3DWinner
 
 
 
-                        int pxsd55 = (int)(samecount.samecountValue(daima, q5sq5));
+                        int pxsd55 = samecount.samecountValue(daima, q5sq5);
 
 
                         if (xsd55qy_cb.Checked)
@@ -1147,7 +1147,7 @@ namespace _3DWinner
 
 
 
-                        int pts = (int)(simlastfive.tongweishu(q1sq5, daima));
+                        int pts = simlastfive.tongweishu(q1sq5, daima);
 
 
                         if (twhqy_cb.Checked)
@@ -1200,7 +1200,7 @@ namespace _3DWinner
 
 
 
-                        int ac1s = (int)(ac.ACValue(daima));
+                        int ac1s = ac.ACValue(daima);
 
 
                         if (acqy_cb.Checked)
@@ -1232,7 +1232,7 @@ namespace _3DWinner
                         }
 
 
-                        int plh = (int)(samecount.LianHao(daima));
+                        int plh = samecount.LianHao(daima);
                         if (lhqy_cb.Checked)
                         {
                             if (lianhao1 <= plh && plh <= lianhao2)
@@ -1249,7 +1249,7 @@ namespace _3DWinner
 
 
 
-                        int pzh = (int)sumall.sumallValue(daima);
+                        int pzh = sumall.sumallValue(daima);
 
 
                         if (zshqy_cb.Checked)
@@ -1282,7 +1282,7 @@ namespace _3DWinner
 
 
 
-                        int hods = (int)(maxsim.maxsimCount(daima, RedList.Count / 3, RedList));
+                        int hods = maxsim.maxsimCount(daima, RedList.Count / 3, RedList);
 
 
                         if (zdxtsqy_cb.Checked)
@@ -1301,7 +1301,7 @@ namespace _3DWinner
 
 
 
-                        int qhtwsh = (int)(samecount.sameboolValue(daima, predff));
+                        int qhtwsh = samecount.sameboolValue(daima, predff);
 
 
                         if (qhtwshqy_cb.Checked)
@@ -1320,7 +1320,7 @@ namespace _3DWinner
 
 
 
-                        int sjtwsh = (int)(samecount.sameboolValue(daima, currr));
+                        int sjtwsh = samecount.sameboolValue(daima, currr);
 
 
                         if (sjtwshqy_cb.Checked)
@@ -1338,7 +1338,7 @@ namespace _3DWinner
 
 
 
-                        int sqqhtwsh = (int)(samecount.sameboolValue(daima, prevff));
+                        int sqqhtwsh = samecount.sameboolValue(daima, prevff);
 
 
                         if (sqqhtwshqy_cb.Checked)
@@ -1356,7 +1356,7 @@ namespace _3DWinner
 
 
 
-                        int sqsjtwsh = (int)(samecount.sameboolValue(daima, predzz));
+                        int sqsjtwsh = samecount.sameboolValue(daima, predzz);
 
 
                         if (sqsjtwshqy_cb.Checked)
@@ -1390,8 +1390,8 @@ namespace _3DWinner
                                     continue;
                             }
                         }
-                        int prhjh = (int)samecount.samecountValue(daima, rhjhs);
-                        int plhjh = (int)samecount.samecountValue(daima, lhjhs);
+                        int prhjh = samecount.samecountValue(daima, rhjhs);
+                        int plhjh = samecount.samecountValue(daima, lhjhs);
 
 
                         if (rhylhbqy_cb.Checked)

@@ -83,19 +83,19 @@ namespace _3DWinner
                         RedList[(RedList.Count / 3 - count + index) * 3 + 1],
                         RedList[(RedList.Count / 3 - count + index) * 3 + 2]
                     };
-            row["期号"] = (object)IssueNoList[IssueNoList.Count - count + index];
-            row["号码"] = (object)(arr[0] + " " + arr[1] + " " + arr[2]);
+            row["期号"] = IssueNoList[IssueNoList.Count - count + index];
+            row["号码"] = arr[0] + " " + arr[1] + " " + arr[2];
             // The drawn digit's cell shows the digit itself rather than its miss count; the red
             // highlight below marks it.
             nums1[arr[0]] = arr[0];
             nums2[arr[1]] = arr[1];
             nums3[arr[2]] = arr[2];
             for (int ix = 0; ix < nums1.Length; ++ix)
-              row["百" + ix] = (object)nums1[ix];
+              row["百" + ix] = nums1[ix];
             for (int ix = 0; ix < nums2.Length; ++ix)
-              row["十" + ix] = (object)nums2[ix];
+              row["十" + ix] = nums2[ix];
             for (int ix = 0; ix < nums3.Length; ++ix)
-              row["个" + ix] = (object)nums3[ix];
+              row["个" + ix] = nums3[ix];
             // Reset to 0 before the shared increment, so the drawn digit reads 1 on the next row
             // and every other digit grows by one. Example: digit 4 missing for 3 draws shows 3
             // here, then 4 on the next row.
@@ -113,12 +113,12 @@ namespace _3DWinner
           {
             // The placeholder issue is the last real issue number plus one; this assumes
             // consecutive integer issue numbers.
-            row["期号"] = (object)(IssueNoList[IssueNoList.Count - count + index - 1] + 1);
-            row["号码"] = (object)"X X X";
+            row["期号"] = IssueNoList[IssueNoList.Count - count + index - 1] + 1;
+            row["号码"] = "X X X";
           }
           dt.Rows.Add(row);
         }
-        this.chart_dgv.DataSource = (object)dt;
+        this.chart_dgv.DataSource = dt;
         // Cell index = digit + column offset: columns 0 and 1 are issue and number, so hundreds
         // start at 2, tens at 12, units at 22.
         for (int index = 0; index < count; ++index)
@@ -202,19 +202,19 @@ namespace _3DWinner
           dataTable1.Columns.Add("9");
           DataRow row = dataTable1.NewRow();
           for (int index = 0; index < stringList.Count; ++index)
-            row[index.ToString()] = (object)stringList[index];
+            row[index.ToString()] = stringList[index];
           dataTable1.Rows.Add(row);
-          this.sim_dgv.DataSource = (object)dataTable1;
+          this.sim_dgv.DataSource = dataTable1;
           for (int index = 0; index < stringList.Count; ++index)
           {
             if (int.Parse(stringList[index]) == 0)
               this.sim_dgv.Rows[0].Cells[index].Style.BackColor = Color.Red;
           }
-          this.hqxqchtj_dgv.DataSource = (object)sim.NextSimRedCount(columnIndex - 2);
+          this.hqxqchtj_dgv.DataSource = sim.NextSimRedCount(columnIndex - 2);
           // Trim the chosen position's history to the same showCount window as redAllNo.
           intList.RemoveRange(0, intList.Count - showCount);
-          this.simblue2_dgv.DataSource = (object)sim.SimWeiCount(columnIndex - 2, intList);
-          this.simblue_dgv.DataSource = (object)sim.SimBlueCount(columnIndex - 2);
+          this.simblue2_dgv.DataSource = sim.SimWeiCount(columnIndex - 2, intList);
+          this.simblue_dgv.DataSource = sim.SimBlueCount(columnIndex - 2);
         }
       }
       catch (InvalidOperationException)
@@ -235,7 +235,7 @@ namespace _3DWinner
       this.main_tc.SelectedTab = this.hqchgl_tp;
       GuiLv guiLv = new GuiLv();
       guiLv.path = this.path;
-      this.display_dgv.DataSource = (object)guiLv.SelectGuiLv();
+      this.display_dgv.DataSource = guiLv.SelectGuiLv();
       this.youjian();
       this.display_dgv.Columns["时间"].ToolTipText = "显示开奖时间";
       this.display_dgv.Columns["期号"].ToolTipText = "显示开奖期号";
