@@ -205,7 +205,7 @@ namespace _3DWinner
 
                 // Only the last character of the latest draw's DateList text is used. If that
                 // character is not a digit, the run aborts.
-                string predd = DateList[curIssueNo].ToString();//预测天
+                string predd = DateList[curIssueNo];//预测天
                 int predzz = int.Parse(predd.Substring(predd.Length - 1, 1));
 
                 //日期0
@@ -863,7 +863,7 @@ namespace _3DWinner
                                         // The three digits are stored as one space-separated
                                         // string, for example "3 0 7". This is the same format the
                                         // import mode splits.
-                                        dr["号码"] = zx[0].ToString() + " " + zx[1].ToString() + " " + zx[2].ToString();
+                                        dr["号码"] = zx[0] + " " + zx[1] + " " + zx[2];
                                         this.suoshuitiaojianjieguodt.Rows.Add(dr);
                                         dd1++;
                                     }
@@ -878,7 +878,7 @@ namespace _3DWinner
                                     {
                                         zx[ixx] = daima[ixx].ToString();
                                     }
-                                    dr["号码"] = zx[0].ToString() + " " + zx[1].ToString() + " " + zx[2].ToString();
+                                    dr["号码"] = zx[0] + " " + zx[1] + " " + zx[2];
                                     this.suoshuitiaojianjieguodt.Rows.Add(dr);
                                     dd1++;
                                 }
@@ -1427,7 +1427,7 @@ namespace _3DWinner
                                 {
                                     zx[ixx] = daima[ixx].ToString();
                                 }
-                                dr["号码"] = zx[0].ToString() + " " + zx[1].ToString() + " " + zx[2].ToString();
+                                dr["号码"] = zx[0] + " " + zx[1] + " " + zx[2];
                                 this.suoshuitiaojianjieguodt.Rows.Add(dr);
                                 dd1++;
                             }
@@ -1444,7 +1444,7 @@ namespace _3DWinner
                                 zx[ixx] = daima[ixx].ToString();
                             }
 
-                            dr["号码"] = zx[0].ToString() + " " + zx[1].ToString() + " " + zx[2].ToString();
+                            dr["号码"] = zx[0] + " " + zx[1] + " " + zx[2];
                             this.suoshuitiaojianjieguodt.Rows.Add(dr);
                             dd1++;
                         }

@@ -325,7 +325,7 @@ namespace _3DWinner
                         dr = dt.NewRow();
                         // Row numbers start at 1 and follow line order in the file.
                         dr["序号"] = index + 1;
-                        dr["号码"] = arr[0].ToString() + " " + arr[1].ToString() + " " + arr[2].ToString(); ;
+                        dr["号码"] = arr[0] + " " + arr[1] + " " + arr[2];
                         dt.Rows.Add(dr);
                         index = index + 1;
                     }
@@ -400,12 +400,12 @@ namespace _3DWinner
                 // the format message.
                 for (int a = 0; a < chuhao_txt.Text.Trim().Split(' ').Length; a++)
                 {
-                    chulist.Add(chuhao_txt.Text.Trim().Split(' ')[a].ToString());
+                    chulist.Add(chuhao_txt.Text.Trim().Split(' ')[a]);
                 }
 
                 for (int b = 0; b < buchuhao_txt.Text.Trim().Split(' ').Length; b++)
                 {
-                    buchulist.Add(buchuhao_txt.Text.Trim().Split(' ')[b].ToString());
+                    buchulist.Add(buchuhao_txt.Text.Trim().Split(' ')[b]);
                 }
 
                 // Both lists always have at least one entry after the splits above, so input

@@ -357,7 +357,7 @@ namespace _3DWinner
                 tj.path = path;
                 // The next issue is the last listed issue plus one. For example, 2012008 gives
                 // 2012009. This simple increment does not carry into a new year's numbering.
-                tj.issue = tj.issue = (IssueNoList[IssueNoList.Count - 1] + 1).ToString();
+                tj.issue = (IssueNoList[IssueNoList.Count - 1] + 1).ToString();
                 tj.id = "";
                 // qihao is given the same next-issue value as issue.
                 tj.qihao =(IssueNoList[IssueNoList.Count - 1] + 1).ToString();

@@ -546,7 +546,7 @@ namespace _3DWinner
                 // The next issue number is the last entry plus 1. For example, 2023150 →
                 // "2023151". IssueNoList must be non-empty or indexing at Count - 1 throws. The
                 // entry is assumed numeric, since + 1 is applied before ToString.
-                th.issue=th.issue=(IssueNoList[IssueNoList.Count-1]+1).ToString();
+                th.issue=(IssueNoList[IssueNoList.Count-1]+1).ToString();
                 th.id="";
                 th.qihao=(IssueNoList[IssueNoList.Count-1]+1).ToString();
                 th.tuijianren="demo_user";
