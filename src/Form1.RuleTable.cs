@@ -10,7 +10,7 @@ namespace _3DWinner
 {
     public partial class Form1 : AlSkin.AlForm.AlBaseForm
     {
-        #region 变量定义
+        #region 规律计算
         /// <summary>
         /// Builds one display row per draw from n_index onward and writes the same values into the
         /// [规律] table. RedList holds three digits per draw in draw order, so draw i occupies
@@ -543,13 +543,13 @@ namespace _3DWinner
             // Loads the newest prediction after all rows are built. It also appends to listlfn,
             // listsifn and xtrqsjh, which are not cleared here, so repeated calls keep adding
             // values.
-            youjian();
+            HuoDeZuiXinYuCe();
             return tem;
         }
         #endregion
 
-        #region 邮件提醒
-        public void youjian()
+        #region 最新预测
+        public void HuoDeZuiXinYuCe()
         {
             // Assumes IssueNoList has at least one draw. If it is empty, last is -1 and the index
             // into RedList goes out of range.

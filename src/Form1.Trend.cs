@@ -236,7 +236,7 @@ namespace _3DWinner
       GuiLv guiLv = new GuiLv();
       guiLv.path = this.path;
       this.display_dgv.DataSource = guiLv.SelectGuiLv();
-      this.youjian();
+      this.HuoDeZuiXinYuCe();
       this.display_dgv.Columns["时间"].ToolTipText = "显示开奖时间";
       this.display_dgv.Columns["期号"].ToolTipText = "显示开奖期号";
       this.display_dgv.Columns["号码"].ToolTipText = "显示开奖号码";
