@@ -295,7 +295,7 @@ namespace _3DWinner
         }
 
 
-        public void GetConent()
+        public void GetContent()
         {
             string S1 = "";
             string S2 = "";
@@ -370,7 +370,7 @@ namespace _3DWinner
         {
             // The download runs on its own thread, so a slow or unreachable site does not freeze
             // the form.
-            System.Threading.ThreadStart start = new System.Threading.ThreadStart(GetConent);
+            System.Threading.ThreadStart start = new System.Threading.ThreadStart(GetContent);
             System.Threading.Thread thd = new System.Threading.Thread(start);
             thd.Start();
             // timer2 is a one-shot trigger. Disabling it means the notice is fetched once, and

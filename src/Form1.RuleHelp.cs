@@ -27,14 +27,10 @@ namespace _3DWinner
                 // The writer is closed before down.xml is loaded below, so the file is complete on
                 // disk and the handle is released when XmlDocument reads it.
                 StreamWriter streamWriter = new StreamWriter(Application.StartupPath + "\\down.xml");
-                string a1 = "<?xml version=" + '"' + "1.0" + '"' + " encoding=" + '"' + "utf-8" + '"' + "?>";
-                string a2 = "<pelrotec>";
-                string a3 = "  <qihao>2014031</qihao>";
-                string a5 = "</pelrotec>";
-                streamWriter.WriteLine(a1);
-                streamWriter.WriteLine(a2);
-                streamWriter.WriteLine(a3);
-                streamWriter.WriteLine(a5);
+                streamWriter.WriteLine("<?xml version=" + '"' + "1.0" + '"' + " encoding=" + '"' + "utf-8" + '"' + "?>");
+                streamWriter.WriteLine("<pelrotec>");
+                streamWriter.WriteLine("  <qihao>2014031</qihao>");
+                streamWriter.WriteLine("</pelrotec>");
                 streamWriter.Close();
             }
             try
@@ -47,10 +43,9 @@ namespace _3DWinner
                 }
                 XmlDocument xmldownloadpath = new XmlDocument();
                 xmldownloadpath.Load(Application.StartupPath + "\\down.xml");
-                // Reads the first child of the root element, which holds the seed line written
-                // above. The name uri is misleading: the value is the last known issue number, not
-                // an address.
-                string uri = xmldownloadpath.DocumentElement.ChildNodes[0].InnerText;
+                // Reads the first child of the root element: the last known issue number, at first
+                // the seed line written above.
+                string bendiqihao = xmldownloadpath.DocumentElement.ChildNodes[0].InnerText;
                 XmlDocument xmc = new XmlDocument();
                 // Loads the remote document from xmluri. A network failure or bad XML goes to the
                 // catch block. The method then returns whatever shifou was set to before the
@@ -60,7 +55,7 @@ namespace _3DWinner
                 // Both issue numbers are compared as numbers, not strings, so longer or shorter
                 // values still order correctly. A non-numeric value throws FormatException, which
                 // the catch below reports.
-                if (long.Parse(uri) < long.Parse(qihao))
+                if (long.Parse(bendiqihao) < long.Parse(qihao))
                 {
                     shifou = true;
                 }
@@ -700,8 +695,7 @@ namespace _3DWinner
         }
 
         /// <summary>
-        /// The label MouseEnter handlers below are empty. They can stay, but removing one also
-        /// requires removing its event hookup in the designer file.
+        /// The label MouseEnter handlers below are empty, and no label's event is hooked to them.
         /// </summary>
         private void dafanwei_lb_MouseEnter(object sender, EventArgs e)
         {
