@@ -13,14 +13,14 @@ namespace _3DWinner
     {
       Loading loading = new Loading();
       loading.Show();
-      int num;
-      if (!int.TryParse(this.jbzstzj_tb.Text, out num) || num < 1)
+      int showCount;
+      if (!int.TryParse(this.jbzstzj_tb.Text, out showCount) || showCount < 1)
       {
         loading.Close();
         MessageBox.Show("请在‘显示数’中填写期数！");
         return;
       }
-      this.JBZST(num);
+      this.JBZST(showCount);
       loading.Close();
     }
 
@@ -65,9 +65,9 @@ namespace _3DWinner
         dt.Columns.Add("个9");
         // Per-digit miss counters for hundreds, tens and units. They start at 1 so a digit not yet
         // seen in the window shows 1 on the first row.
-        int[] nums1 = new int[10] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
-        int[] nums2 = new int[10] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
-        int[] nums3 = new int[10] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
+        int[] hundredsMiss = new int[10] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
+        int[] tensMiss = new int[10] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
+        int[] unitsMiss = new int[10] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
         // Rows 0..count-1 are the last count draws in order; the extra final row is a placeholder
         // for the next issue, with only issue number and "X X X".
         for (int index = 0; index < count + 1; ++index)
@@ -87,27 +87,27 @@ namespace _3DWinner
             row["号码"] = arr[0] + " " + arr[1] + " " + arr[2];
             // The drawn digit's cell shows the digit itself rather than its miss count; the red
             // highlight below marks it.
-            nums1[arr[0]] = arr[0];
-            nums2[arr[1]] = arr[1];
-            nums3[arr[2]] = arr[2];
-            for (int ix = 0; ix < nums1.Length; ++ix)
-              row["百" + ix] = nums1[ix];
-            for (int ix = 0; ix < nums2.Length; ++ix)
-              row["十" + ix] = nums2[ix];
-            for (int ix = 0; ix < nums3.Length; ++ix)
-              row["个" + ix] = nums3[ix];
+            hundredsMiss[arr[0]] = arr[0];
+            tensMiss[arr[1]] = arr[1];
+            unitsMiss[arr[2]] = arr[2];
+            for (int ix = 0; ix < hundredsMiss.Length; ++ix)
+              row["百" + ix] = hundredsMiss[ix];
+            for (int ix = 0; ix < tensMiss.Length; ++ix)
+              row["十" + ix] = tensMiss[ix];
+            for (int ix = 0; ix < unitsMiss.Length; ++ix)
+              row["个" + ix] = unitsMiss[ix];
             // Reset to 0 before the shared increment, so the drawn digit reads 1 on the next row
             // and every other digit grows by one. Example: digit 4 missing for 3 draws shows 3
             // here, then 4 on the next row.
-            nums1[arr[0]] = 0;
-            nums2[arr[1]] = 0;
-            nums3[arr[2]] = 0;
-            for (int ix = 0; ix < nums1.Length; ++ix)
-              ++nums1[ix];
-            for (int ix = 0; ix < nums2.Length; ++ix)
-              ++nums2[ix];
-            for (int ix = 0; ix < nums3.Length; ++ix)
-              ++nums3[ix];
+            hundredsMiss[arr[0]] = 0;
+            tensMiss[arr[1]] = 0;
+            unitsMiss[arr[2]] = 0;
+            for (int ix = 0; ix < hundredsMiss.Length; ++ix)
+              ++hundredsMiss[ix];
+            for (int ix = 0; ix < tensMiss.Length; ++ix)
+              ++tensMiss[ix];
+            for (int ix = 0; ix < unitsMiss.Length; ++ix)
+              ++unitsMiss[ix];
           }
           else
           {
@@ -129,10 +129,10 @@ namespace _3DWinner
           this.chart_dgv.Columns[11].DividerWidth = 5;
           this.chart_dgv.Columns[21].DividerWidth = 5;
           this.chart_dgv.Columns[31].DividerWidth = 5;
-          int result = 0;
+          int remainder;
           // A thicker row divider after every fifth draw groups the chart in blocks of five.
-          Math.DivRem(index, 5, out result);
-          if (result == 0 && index > 0)
+          Math.DivRem(index, 5, out remainder);
+          if (remainder == 0 && index > 0)
             this.chart_dgv.Rows[index - 1].DividerHeight = 2;
         }
         for (int index = 0; index < this.chart_dgv.Columns.Count; ++index)
@@ -162,22 +162,22 @@ namespace _3DWinner
         {
           int columnIndex = e.ColumnIndex;
           ReadAllRed readAllRed = new ReadAllRed();
-          List<int> intList;
+          List<int> positionHistory;
           if (columnIndex > 11 && columnIndex < 22)
           {
-            intList = readAllRed.GetRedAllNo(this.path, "select [十位] from [3d] order by [期号] asc");
+            positionHistory = readAllRed.GetRedAllNo(this.path, "select [十位] from [3d] order by [期号] asc");
             // Tens and units columns are shifted back into the 2..11 range, so columnIndex - 2
             // below is the clicked digit 0..9 whatever its position.
             columnIndex -= 10;
           }
           else if (columnIndex >= 22)
           {
-            intList = readAllRed.GetRedAllNo(this.path, "select [个位] from [3d] order by [期号] asc");
+            positionHistory = readAllRed.GetRedAllNo(this.path, "select [个位] from [3d] order by [期号] asc");
             columnIndex -= 20;
           }
           else
           {
-            intList = readAllRed.GetRedAllNo(this.path, "select [百位] from [3d] order by [期号] asc");
+            positionHistory = readAllRed.GetRedAllNo(this.path, "select [百位] from [3d] order by [期号] asc");
           }
           this.sim_dgv.Visible = true;
           this.simblue_dgv.Visible = true;
@@ -188,32 +188,32 @@ namespace _3DWinner
           redAllNo.RemoveRange(0, redAllNo.Count - showCount * 3);
           Sim sim = new Sim();
           sim.RedList = redAllNo;
-          List<string> stringList = sim.SimCount(columnIndex - 2);
-          DataTable dataTable1 = new DataTable();
-          dataTable1.Columns.Add("0");
-          dataTable1.Columns.Add("1");
-          dataTable1.Columns.Add("2");
-          dataTable1.Columns.Add("3");
-          dataTable1.Columns.Add("4");
-          dataTable1.Columns.Add("5");
-          dataTable1.Columns.Add("6");
-          dataTable1.Columns.Add("7");
-          dataTable1.Columns.Add("8");
-          dataTable1.Columns.Add("9");
-          DataRow row = dataTable1.NewRow();
-          for (int index = 0; index < stringList.Count; ++index)
-            row[index.ToString()] = stringList[index];
-          dataTable1.Rows.Add(row);
-          this.sim_dgv.DataSource = dataTable1;
-          for (int index = 0; index < stringList.Count; ++index)
+          List<string> simCounts = sim.SimCount(columnIndex - 2);
+          DataTable simTable = new DataTable();
+          simTable.Columns.Add("0");
+          simTable.Columns.Add("1");
+          simTable.Columns.Add("2");
+          simTable.Columns.Add("3");
+          simTable.Columns.Add("4");
+          simTable.Columns.Add("5");
+          simTable.Columns.Add("6");
+          simTable.Columns.Add("7");
+          simTable.Columns.Add("8");
+          simTable.Columns.Add("9");
+          DataRow row = simTable.NewRow();
+          for (int index = 0; index < simCounts.Count; ++index)
+            row[index.ToString()] = simCounts[index];
+          simTable.Rows.Add(row);
+          this.sim_dgv.DataSource = simTable;
+          for (int index = 0; index < simCounts.Count; ++index)
           {
-            if (int.Parse(stringList[index]) == 0)
+            if (int.Parse(simCounts[index]) == 0)
               this.sim_dgv.Rows[0].Cells[index].Style.BackColor = Color.Red;
           }
           this.hqxqchtj_dgv.DataSource = sim.NextSimRedCount(columnIndex - 2);
           // Trim the chosen position's history to the same showCount window as redAllNo.
-          intList.RemoveRange(0, intList.Count - showCount);
-          this.simblue2_dgv.DataSource = sim.SimWeiCount(columnIndex - 2, intList);
+          positionHistory.RemoveRange(0, positionHistory.Count - showCount);
+          this.simblue2_dgv.DataSource = sim.SimWeiCount(columnIndex - 2, positionHistory);
           this.simblue_dgv.DataSource = sim.SimBlueCount(columnIndex - 2);
         }
       }
