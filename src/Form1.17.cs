@@ -234,7 +234,7 @@ namespace _3DWinner
             this.bwsqs_lab = new System.Windows.Forms.Label();
             this.bwrc_cb = new System.Windows.Forms.CheckBox();
             this.bwqy_cb = new System.Windows.Forms.CheckBox();
-            this.bwf1_cb = new System.Windows.Forms.Button();
+            this.bwf1_btn = new System.Windows.Forms.Button();
             this.smfwsqs_lab = new System.Windows.Forms.Label();
             this.smfwrc_cb = new System.Windows.Forms.CheckBox();
             this.smfwqy_cb = new System.Windows.Forms.CheckBox();

@@ -752,7 +752,7 @@ namespace _3DWinner
             this.tableLayoutPanel1.Controls.Add(this.bwsqs_lab, 3, 3);
             this.tableLayoutPanel1.Controls.Add(this.bwrc_cb, 2, 3);
             this.tableLayoutPanel1.Controls.Add(this.bwqy_cb, 0, 3);
-            this.tableLayoutPanel1.Controls.Add(this.bwf1_cb, 4, 3);
+            this.tableLayoutPanel1.Controls.Add(this.bwf1_btn, 4, 3);
             this.tableLayoutPanel1.Controls.Add(this.smfwsqs_lab, 3, 2);
             this.tableLayoutPanel1.Controls.Add(this.smfwrc_cb, 2, 2);
             this.tableLayoutPanel1.Controls.Add(this.smfwqy_cb, 0, 2);

@@ -906,15 +906,15 @@ namespace _3DWinner {
             bwqy_cb.TabIndex = 316;
             bwqy_cb.UseVisualStyleBackColor = true;
             // 
-            // bwf1_cb
+            // bwf1_btn
             // 
-            bwf1_cb.Location = new System.Drawing.Point(338, 78);
-            bwf1_cb.Name = "bwf1_cb";
-            bwf1_cb.Size = new System.Drawing.Size(30, 19);
-            bwf1_cb.TabIndex = 189;
-            bwf1_cb.Text = "F1";
-            bwf1_cb.UseVisualStyleBackColor = true;
-            bwf1_cb.Click += new System.EventHandler(bwf1_cb_Click);
+            bwf1_btn.Location = new System.Drawing.Point(338, 78);
+            bwf1_btn.Name = "bwf1_btn";
+            bwf1_btn.Size = new System.Drawing.Size(30, 19);
+            bwf1_btn.TabIndex = 189;
+            bwf1_btn.Text = "F1";
+            bwf1_btn.UseVisualStyleBackColor = true;
+            bwf1_btn.Click += new System.EventHandler(bwf1_btn_Click);
             // 
             // smfwsqs_lab
             // 

@@ -175,7 +175,7 @@ namespace _3DWinner
         /// The hundreds, tens and ones buttons (bwf1, swf1, gwf1) all query the same [按位范围] column
         /// and show the same explanation text.
         /// </summary>
-        private void bwf1_cb_Click(object sender, EventArgs e)
+        private void bwf1_btn_Click(object sender, EventArgs e)
         {
             ShuoMing shuoming = new ShuoMing();
             shuoming.sm_rtb.Text = "百位说明：该范围由软件内置产生！";

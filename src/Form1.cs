@@ -383,7 +383,7 @@ namespace _3DWinner
         private Label bwsqs_lab;
         private CheckBox bwrc_cb;
         private CheckBox bwqy_cb;
-        private Button bwf1_cb;
+        private Button bwf1_btn;
         private Label smfwsqs_lab;
         private CheckBox smfwrc_cb;
         private CheckBox smfwqy_cb;
