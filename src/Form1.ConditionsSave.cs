@@ -23,47 +23,47 @@ namespace _3DWinner
             {
                 StreamWriter sw = new StreamWriter(saveFileDialog.FileName);
 
-                string a = fanwei_cb.Text;
+                string fanweiLine = fanwei_cb.Text;
                 // Each filter line is built as: enabled checkbox, first bound, second bound, then
                 // the rc checkbox.
-                string b = dfwqy_cb.Checked + "," + dfw1_cb.Text + "," + dfw2_cb.Text + "," + dfwrc_cb.Checked;
-                string c = wmfwqy_cb.Checked + "," + wmfw1_cb.Text + "," + wmfw2_cb.Text + "," + wmfwrc_cb.Checked;
-                string d = smfwqy_cb.Checked + "," + smfw1_cb.Text + "," + smfw2_cb.Text + "," + smfwrc_cb.Checked;
-                string e1 = bwqy_cb.Checked + "," + bw1_cb.Text + "," + bw2_cb.Text + "," + bwrc_cb.Checked;
-                string f = swqy_cb.Checked + "," + sw1_cb.Text + "," + sw2_cb.Text + "," + swrc_cb.Checked;
-                string g = gwqy_cb.Checked + "," + gw1_cb.Text + "," + gw2_cb.Text + "," + gwrc_cb.Checked;
-                string h = q5qsqy_cb.Checked + "," + qwqs1_cb.Text + "," + qwqs2_cb.Text + "," + q5qsrc_cb.Checked;
-                string i = q5tqsqy_cb.Checked + "," + qwtqs1_cb.Text + "," + qwtqs2_cb.Text + "," + q5tqsrc_cb.Checked;
-                string j = xtrqsqy_cb.Checked + "," + xtrqs1_cb.Text + "," + xtrqs2_cb.Text +"," + xtrqsrc_cb.Checked;
-                string k = xsd51qy_cb.Checked + "," + xsd511_cb.Text + "," + xsd512_cb.Text + "," + xsd51rc_cb.Checked;
-                string l = xsd52qy_cb.Checked + "," + xsd521_cb.Text + "," + xsd522_cb.Text + "," + xsd52rc_cb.Checked;
-                string m = xsd53qy_cb.Checked + "," + xsd531_cb.Text + "," + xsd532_cb.Text + "," + xsd53rc_cb.Checked;
-                string n = xsd54qy_cb.Checked + "," + xsd541_cb.Text + "," + xsd542_cb.Text + "," + xsd54rc_cb.Checked;
-                string o = xsd55qy_cb.Checked + "," + xsd551_cb.Text + "," + xsd552_cb.Text + "," + xsd55rc_cb.Checked;
-                string p = twhqy_cb.Checked + "," + tongweihao1_cb.Text + "," + tongweihao2_cb.Text + "," + twhrc_cb.Checked;
-                string q = sqcj1qy_cb.Checked + "," + shangqichaju11_cb.Text + "," + shangqichaju12_cb.Text + "," + sqcj1rc_cb.Checked;
-                string r = s4qcj1qy_cb.Checked + "," + shang4qichaju11_cb.Text + "," + shang4qichaju12_cb.Text + "," + s4qcj1rc_cb.Checked;
-                string s = acqy_cb.Checked + "," + ac1_cb.Text + "," + ac2_cb.Text + "," + acrc_cb.Checked;
-                string t = zsqy_cb.Checked + "," + zs1_cb.Text + "," + zs2_cb.Text +"," + zsrc_cb.Checked;
-                string u = lhqy_cb.Checked + "," + lianhao1_cb.Text + "," + lianhao2_cb.Text + "," + lhrc_cb.Checked;
-                string v = zshqy_cb.Checked + "," + zsh1_cb.Text + "," + zsh2_cb.Text + "," + zshrc_cb.Checked;
-                string w = zusqy_cb.Checked + "," + tw1_cb.Text + "," + tw2_cb.Text + "," + zusrc_cb.Checked;
-                string x = zdxtsqy_cb.Checked + "," + zdxts1_cb.Text + "," + zdxts2_cb.Text + "," + zdxtsrc_cb.Checked;
-                string y = qhtwshqy_cb.Checked + "," + qhtwsh1_cb.Text + "," + qhtwsh2_cb.Text + "," + qhtwshrc_cb.Checked;
-                string z = sjtwshqy_cb.Checked + "," + sjtwsh1_cb.Text + "," + sjtwsh2_cb.Text + "," + sjtwshrc_cb.Checked;
-                string aa = sqqhtwshqy_cb.Checked + "," + sqqhtwsh1_cb.Text + "," + sqqhtwsh2_cb.Text + "," + sqqhtwshrc_cb.Checked;
-                string bb = sqsjtwshqy_cb.Checked + "," + sqsjtwsh1_cb.Text + "," + sqsjtwsh2_cb.Text + "," + sqsjtwshrc_cb.Checked;
+                string dfwLine = dfwqy_cb.Checked + "," + dfw1_cb.Text + "," + dfw2_cb.Text + "," + dfwrc_cb.Checked;
+                string wmfwLine = wmfwqy_cb.Checked + "," + wmfw1_cb.Text + "," + wmfw2_cb.Text + "," + wmfwrc_cb.Checked;
+                string smfwLine = smfwqy_cb.Checked + "," + smfw1_cb.Text + "," + smfw2_cb.Text + "," + smfwrc_cb.Checked;
+                string bwLine = bwqy_cb.Checked + "," + bw1_cb.Text + "," + bw2_cb.Text + "," + bwrc_cb.Checked;
+                string swLine = swqy_cb.Checked + "," + sw1_cb.Text + "," + sw2_cb.Text + "," + swrc_cb.Checked;
+                string gwLine = gwqy_cb.Checked + "," + gw1_cb.Text + "," + gw2_cb.Text + "," + gwrc_cb.Checked;
+                string q5qsLine = q5qsqy_cb.Checked + "," + qwqs1_cb.Text + "," + qwqs2_cb.Text + "," + q5qsrc_cb.Checked;
+                string q5tqsLine = q5tqsqy_cb.Checked + "," + qwtqs1_cb.Text + "," + qwtqs2_cb.Text + "," + q5tqsrc_cb.Checked;
+                string xtrqsLine = xtrqsqy_cb.Checked + "," + xtrqs1_cb.Text + "," + xtrqs2_cb.Text +"," + xtrqsrc_cb.Checked;
+                string xsd51Line = xsd51qy_cb.Checked + "," + xsd511_cb.Text + "," + xsd512_cb.Text + "," + xsd51rc_cb.Checked;
+                string xsd52Line = xsd52qy_cb.Checked + "," + xsd521_cb.Text + "," + xsd522_cb.Text + "," + xsd52rc_cb.Checked;
+                string xsd53Line = xsd53qy_cb.Checked + "," + xsd531_cb.Text + "," + xsd532_cb.Text + "," + xsd53rc_cb.Checked;
+                string xsd54Line = xsd54qy_cb.Checked + "," + xsd541_cb.Text + "," + xsd542_cb.Text + "," + xsd54rc_cb.Checked;
+                string xsd55Line = xsd55qy_cb.Checked + "," + xsd551_cb.Text + "," + xsd552_cb.Text + "," + xsd55rc_cb.Checked;
+                string twhLine = twhqy_cb.Checked + "," + tongweihao1_cb.Text + "," + tongweihao2_cb.Text + "," + twhrc_cb.Checked;
+                string sqcj1Line = sqcj1qy_cb.Checked + "," + shangqichaju11_cb.Text + "," + shangqichaju12_cb.Text + "," + sqcj1rc_cb.Checked;
+                string s4qcj1Line = s4qcj1qy_cb.Checked + "," + shang4qichaju11_cb.Text + "," + shang4qichaju12_cb.Text + "," + s4qcj1rc_cb.Checked;
+                string acLine = acqy_cb.Checked + "," + ac1_cb.Text + "," + ac2_cb.Text + "," + acrc_cb.Checked;
+                string zsLine = zsqy_cb.Checked + "," + zs1_cb.Text + "," + zs2_cb.Text +"," + zsrc_cb.Checked;
+                string lhLine = lhqy_cb.Checked + "," + lianhao1_cb.Text + "," + lianhao2_cb.Text + "," + lhrc_cb.Checked;
+                string zshLine = zshqy_cb.Checked + "," + zsh1_cb.Text + "," + zsh2_cb.Text + "," + zshrc_cb.Checked;
+                string zusLine = zusqy_cb.Checked + "," + tw1_cb.Text + "," + tw2_cb.Text + "," + zusrc_cb.Checked;
+                string zdxtsLine = zdxtsqy_cb.Checked + "," + zdxts1_cb.Text + "," + zdxts2_cb.Text + "," + zdxtsrc_cb.Checked;
+                string qhtwshLine = qhtwshqy_cb.Checked + "," + qhtwsh1_cb.Text + "," + qhtwsh2_cb.Text + "," + qhtwshrc_cb.Checked;
+                string sjtwshLine = sjtwshqy_cb.Checked + "," + sjtwsh1_cb.Text + "," + sjtwsh2_cb.Text + "," + sjtwshrc_cb.Checked;
+                string sqqhtwshLine = sqqhtwshqy_cb.Checked + "," + sqqhtwsh1_cb.Text + "," + sqqhtwsh2_cb.Text + "," + sqqhtwshrc_cb.Checked;
+                string sqsjtwshLine = sqsjtwshqy_cb.Checked + "," + sqsjtwsh1_cb.Text + "," + sqsjtwsh2_cb.Text + "," + sqsjtwshrc_cb.Checked;
                 // This filter has a single text box, so its line has three fields instead of four.
-                string cc = ojbqy_cb.Checked + "," + oujibi_tb.Text +  ","+ojbrc_cb.Checked;
-                string dd = rhylhbqy_cb.Checked + "," + rhylhb_txt.Text + ","+rhylhbrc_cb.Checked;
+                string ojbLine = ojbqy_cb.Checked + "," + oujibi_tb.Text +  ","+ojbrc_cb.Checked;
+                string rhylhbLine = rhylhbqy_cb.Checked + "," + rhylhb_txt.Text + ","+rhylhbrc_cb.Checked;
                 // This last line has no rc flag, so it ends after the second bound.
-                string ee = ztrcsqy_cb.Checked + "," + ztrcs1_cb.Text + "," + ztrcs2_cb.Text;
+                string ztrcsLine = ztrcsqy_cb.Checked + "," + ztrcs1_cb.Text + "," + ztrcs2_cb.Text;
                 // The line order is the file format, and a loader must read the lines in exactly
                 // this order. Line 1 is the range text. The next 27 lines each hold four fields:
-                // enabled flag, low, high, and a second flag. The lines for cc and dd hold three
+                // enabled flag, low, high, and a second flag. ojbLine and rhylhbLine hold three
                 // fields, and the last line has no trailing flag. Booleans are written as
                 // "True"/"False".
-                string str = a + "\r\n" + b + "\r\n" + c + "\r\n" + d + "\r\n" + e1 + "\r\n" + f + "\r\n" + g + "\r\n" + h + "\r\n" + i + "\r\n" + j + "\r\n" + k + "\r\n" + l + "\r\n" + m + "\r\n" + n + "\r\n" + o + "\r\n" + p + "\r\n" + q + "\r\n" + r + "\r\n" + s + "\r\n" + t + "\r\n" + u + "\r\n" + v + "\r\n" + w + "\r\n" + x + "\r\n" + y + "\r\n" + z + "\r\n" + aa + "\r\n" + bb + "\r\n" + cc + "\r\n" + dd   + "\r\n" + ee;
+                string str = fanweiLine + "\r\n" + dfwLine + "\r\n" + wmfwLine + "\r\n" + smfwLine + "\r\n" + bwLine + "\r\n" + swLine + "\r\n" + gwLine + "\r\n" + q5qsLine + "\r\n" + q5tqsLine + "\r\n" + xtrqsLine + "\r\n" + xsd51Line + "\r\n" + xsd52Line + "\r\n" + xsd53Line + "\r\n" + xsd54Line + "\r\n" + xsd55Line + "\r\n" + twhLine + "\r\n" + sqcj1Line + "\r\n" + s4qcj1Line + "\r\n" + acLine + "\r\n" + zsLine + "\r\n" + lhLine + "\r\n" + zshLine + "\r\n" + zusLine + "\r\n" + zdxtsLine + "\r\n" + qhtwshLine + "\r\n" + sjtwshLine + "\r\n" + sqqhtwshLine + "\r\n" + sqsjtwshLine + "\r\n" + ojbLine + "\r\n" + rhylhbLine   + "\r\n" + ztrcsLine;
                 sw.Write(str);
                 // The writer is closed before the success message, so the file is flushed by the
                 // time it appears.
