@@ -184,12 +184,12 @@ namespace _3DWinner
                     // repaint until the loop ends.
                     for (int i = 0; i < tiaojianzhunquelv_dgv.Rows.Count; i++)
                     {
-                        var mgh = tiaojianzhunquelv_dgv.Rows[i].Cells["期号"].Value.ToString();
+                        var qihao = tiaojianzhunquelv_dgv.Rows[i].Cells["期号"].Value.ToString();
                         // Only issues numbered 2010001 or higher are coloured. Earlier rows keep
                         // their default style. The issue cell must hold a plain integer, or
                         // int.Parse throws and the catch ends the whole run partway, leaving some
                         // rows coloured.
-                        if (int.Parse(mgh) >= 2010001)
+                        if (int.Parse(qihao) >= 2010001)
                         {
                             // An empty cell leaves that cell uncoloured. A null Value would throw
                             // on ToString, so the rule table is expected to return empty strings
@@ -242,11 +242,11 @@ namespace _3DWinner
                             if (tiaojianzhunquelv_dgv.Rows[i].Cells["百位范围"].Value.ToString() != "")
                             {
                                 var first = tiaojianzhunquelv_dgv.Rows[i].Cells["百位范围"].Value.ToString().Substring(0, 1);
-                                var val = int.Parse(bw1_cb.Text);
-                                var val1 = int.Parse(bw2_cb.Text);
+                                var min = int.Parse(bw1_cb.Text);
+                                var max = int.Parse(bw2_cb.Text);
                                 // Same inclusive range test as above, with the bounds read into
                                 // locals. Both ends count as a match.
-                                if (val <= int.Parse(first) && int.Parse(first) <= val1)
+                                if (min <= int.Parse(first) && int.Parse(first) <= max)
                                 {
                                     tiaojianzhunquelv_dgv.Rows[i].Cells["百位范围"].Style.BackColor = Color.Green;
                                 }
@@ -258,9 +258,9 @@ namespace _3DWinner
                             if (tiaojianzhunquelv_dgv.Rows[i].Cells["十位范围"].Value.ToString() != "")
                             {
                                 var first = tiaojianzhunquelv_dgv.Rows[i].Cells["十位范围"].Value.ToString().Substring(0, 1);
-                                var val = int.Parse(sw1_cb.Text);
-                                var val1 = int.Parse(sw2_cb.Text);
-                                if (val <= int.Parse(first) && int.Parse(first) <= val1)
+                                var min = int.Parse(sw1_cb.Text);
+                                var max = int.Parse(sw2_cb.Text);
+                                if (min <= int.Parse(first) && int.Parse(first) <= max)
                                 {
                                     tiaojianzhunquelv_dgv.Rows[i].Cells["十位范围"].Style.BackColor = Color.Green;
                                 }
@@ -272,9 +272,9 @@ namespace _3DWinner
                             if (tiaojianzhunquelv_dgv.Rows[i].Cells["个位范围"].Value.ToString() != "")
                             {
                                 var first = tiaojianzhunquelv_dgv.Rows[i].Cells["个位范围"].Value.ToString().Substring(0, 1);
-                                var val = int.Parse(gw1_cb.Text);
-                                var val1 = int.Parse(gw2_cb.Text);
-                                if (val <= int.Parse(first) && int.Parse(first) <= val1)
+                                var min = int.Parse(gw1_cb.Text);
+                                var max = int.Parse(gw2_cb.Text);
+                                if (min <= int.Parse(first) && int.Parse(first) <= max)
                                 {
                                     tiaojianzhunquelv_dgv.Rows[i].Cells["个位范围"].Style.BackColor = Color.Green;
                                 }

@@ -295,13 +295,13 @@ namespace _3DWinner
 
                 string no = this.danma_txt.Text.Trim();
                 string[] nodou = no.Split(' ');
-                int[] niodoushuzu = new int[nodou.Length];
+                int[] danma = new int[nodou.Length];
                 for (int i = 0; i < nodou.Length; i++)
                 {
                     // The banker digits must be separated by exactly one space. A double space
                     // yields an empty entry, int.Parse throws, and the catch shows the format
                     // hint.
-                    niodoushuzu[i] = int.Parse(nodou[i]);
+                    danma[i] = int.Parse(nodou[i]);
                 }
 
                 int min = int.Parse(this.danmamin_cb.Text);
@@ -316,11 +316,11 @@ namespace _3DWinner
                     // Each row's second cell holds three space-separated digits, e.g. "1 2 3".
                     string[] result = this.allno_dgv.Rows[no3].Cells[1].Value.ToString().Split(' ');
 
-                    int[] numes = new int[] { int.Parse(result[0]), int.Parse(result[1]), int.Parse(result[2]) };
+                    int[] haoma = new int[] { int.Parse(result[0]), int.Parse(result[1]), int.Parse(result[2]) };
 
                     // A number is kept when its shared-digit count with the banker digits falls
                     // inside [min, max], with both ends included.
-                    if (sc.samecountValue(numes, niodoushuzu) >= min && sc.samecountValue(numes, niodoushuzu) <= max)
+                    if (sc.samecountValue(haoma, danma) >= min && sc.samecountValue(haoma, danma) <= max)
                     {
                         DataRow dr = dt.NewRow();
                         dr["序号"] = d + 1;
