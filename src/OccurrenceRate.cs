@@ -9,24 +9,24 @@ namespace _3DWinner
         /// <summary>
         /// 出现概率
         /// </summary>
-        /// <param name="a">上期值</param>
+        /// <param name="shangqizhi">上期值</param>
         /// <param name="qianqishu">前几期数据统计</param>
         /// <param name="fanweishu">范围数</param>
         /// <param name="releng">true为热码，false为冷码</param>
-        public int[] OccurrenceRateRange(int[] a, int qianqishu, int fanweishu, bool releng)
+        public int[] OccurrenceRateRange(int[] shangqizhi, int qianqishu, int fanweishu, bool releng)
         {
-            int[] qishu = new int[10] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 };
+            int[] shuzi = new int[10] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 };
             int[] r出现概率 = new int[10];
             List<int> tongjishu = new List<int>();
-            List<int> lstbg = new List<int>();
-            List<int> xxkj = new List<int>();
-            // Counts how often each digit 0 to 9 occurs in a. Values outside 0 to 9 are not
+            List<int> xuanzhongcishu = new List<int>();
+            List<int> xuanzhonghao = new List<int>();
+            // Counts how often each digit 0 to 9 occurs in shangqizhi. Values outside 0 to 9 are not
             // counted.
-            for (int i = 0; i < qishu.Length; i++)
+            for (int i = 0; i < shuzi.Length; i++)
             {
-                for (int j = 0; j < a.Length; j++)
+                for (int j = 0; j < shangqizhi.Length; j++)
                 {
-                    if (qishu[i] == a[j]) { r出现概率[i] += 1; }
+                    if (shuzi[i] == shangqizhi[j]) { r出现概率[i] += 1; }
                 }
             }
             // Keeps a copy of the counts in digit order, because r出现概率 is sorted next.
@@ -41,7 +41,7 @@ namespace _3DWinner
                 Array.Reverse(r出现概率);
                 for (int i = 0; i < fanweishu; i++)
                 {
-                    lstbg.Add(r出现概率[i]);
+                    xuanzhongcishu.Add(r出现概率[i]);
                 }
             }
             else
@@ -51,19 +51,19 @@ namespace _3DWinner
                     // Cold picks skip digits that never occurred. At least fanweishu digits must
                     // have appeared, or RemoveRange throws.
                     if (r出现概率[i1] > 0)
-                    lstbg.Add(r出现概率[i1]);
+                    xuanzhongcishu.Add(r出现概率[i1]);
                 }
-                lstbg.RemoveRange(fanweishu, lstbg.Count - fanweishu);
+                xuanzhongcishu.RemoveRange(fanweishu, xuanzhongcishu.Count - fanweishu);
             }
-            for (int i = 0; i < lstbg.Count; i++)
+            for (int i = 0; i < xuanzhongcishu.Count; i++)
             {
                 for (int j = 0; j < tongjishu.Count; j++)
                 {
-                    if (lstbg[i] == tongjishu[j])
+                    if (xuanzhongcishu[i] == tongjishu[j])
                     {
-                        xxkj.Add(j);
+                        xuanzhonghao.Add(j);
                         // Marking a digit -1 stops it matching again. A tied count adds every
-                        // digit that has it, so xxkj can exceed fanweishu. For example, a={3,3,5},
+                        // digit that has it, so xuanzhonghao can exceed fanweishu. For example, shangqizhi={3,3,5},
                         // hot, 2 gives {3,5}.
                         tongjishu[j] = -1;
                     }
@@ -72,7 +72,7 @@ namespace _3DWinner
             int[] r = new int[fanweishu];
             for (int i = 0; i < fanweishu; i++)
             {
-                r[i] = xxkj[i];
+                r[i] = xuanzhonghao[i];
             }
             return r;
         }
