@@ -57,137 +57,137 @@ namespace _3DWinner
             //最近一百期
             for (int i = startIndex; i < startIndex + 100; i++)
             {
-                List<int> hxh = new List<int>();
-                hxh.Add(redAllNo[i * 6 + 0]);
-                hxh.Add(redAllNo[i * 6 + 1]);
-                hxh.Add(redAllNo[i * 6 + 2]);
-                hxh.Add(redAllNo[i * 6 + 3]);
-                hxh.Add(redAllNo[i * 6 + 4]);
-                hxh.Add(redAllNo[i * 6 + 5]);
+                List<int> benqi = new List<int>();
+                benqi.Add(redAllNo[i * 6 + 0]);
+                benqi.Add(redAllNo[i * 6 + 1]);
+                benqi.Add(redAllNo[i * 6 + 2]);
+                benqi.Add(redAllNo[i * 6 + 3]);
+                benqi.Add(redAllNo[i * 6 + 4]);
+                benqi.Add(redAllNo[i * 6 + 5]);
 
                 //统计1和2，3，4，5，6
-                if (hxh.Contains(a1) && hxh.Contains(a2))
+                if (benqi.Contains(a1) && benqi.Contains(a2))
                 {
                     allA1A2 = allA1A2 + 1;
                 }
-                if (hxh.Contains(a1) && hxh.Contains(a3))
+                if (benqi.Contains(a1) && benqi.Contains(a3))
                 {
                     allA1A3 = allA1A3 + 1;
                 }
-                if (hxh.Contains(a1) && hxh.Contains(a4))
+                if (benqi.Contains(a1) && benqi.Contains(a4))
                 {
                     allA1A4 = allA1A4 + 1;
                 }
-                if (hxh.Contains(a1) && hxh.Contains(a5))
+                if (benqi.Contains(a1) && benqi.Contains(a5))
                 {
                     allA1A5 = allA1A5 + 1;
                 }
-                if (hxh.Contains(a1) && hxh.Contains(a6))
+                if (benqi.Contains(a1) && benqi.Contains(a6))
                 {
                     allA1A6 = allA1A6 + 1;
                 }
                 //统计2和1，3，4，5，6
-                if (hxh.Contains(a2) && hxh.Contains(a1))
+                if (benqi.Contains(a2) && benqi.Contains(a1))
                 {
                     allA2A1 = allA2A1 + 1;
                 }
-                if (hxh.Contains(a2) && hxh.Contains(a3))
+                if (benqi.Contains(a2) && benqi.Contains(a3))
                 {
                     allA2A3 = allA2A3 + 1;
                 }
-                if (hxh.Contains(a2) && hxh.Contains(a4))
+                if (benqi.Contains(a2) && benqi.Contains(a4))
                 {
                     allA2A4 = allA2A4 + 1;
                 }
-                if (hxh.Contains(a2) && hxh.Contains(a5))
+                if (benqi.Contains(a2) && benqi.Contains(a5))
                 {
                     allA2A5 = allA2A5 + 1;
                 }
-                if (hxh.Contains(a2) && hxh.Contains(a6))
+                if (benqi.Contains(a2) && benqi.Contains(a6))
                 {
                     allA2A6 = allA2A6 + 1;
                 }
                 //统计3和1，2，4，5，6
-                if (hxh.Contains(a3) && hxh.Contains(a1))
+                if (benqi.Contains(a3) && benqi.Contains(a1))
                 {
                     allA3A1 = allA3A1 + 1;
                 }
-                if (hxh.Contains(a3) && hxh.Contains(a2))
+                if (benqi.Contains(a3) && benqi.Contains(a2))
                 {
                     allA3A2 = allA3A2 + 1;
                 }
-                if (hxh.Contains(a3) && hxh.Contains(a4))
+                if (benqi.Contains(a3) && benqi.Contains(a4))
                 {
                     allA3A4 = allA3A4 + 1;
                 }
-                if (hxh.Contains(a3) && hxh.Contains(a5))
+                if (benqi.Contains(a3) && benqi.Contains(a5))
                 {
                     allA3A5 = allA3A5 + 1;
                 }
-                if (hxh.Contains(a3) && hxh.Contains(a6))
+                if (benqi.Contains(a3) && benqi.Contains(a6))
                 {
                     allA3A6 = allA3A6 + 1;
                 }
                 //统计4和1，2，3，5，6
-                if (hxh.Contains(a4) && hxh.Contains(a1))
+                if (benqi.Contains(a4) && benqi.Contains(a1))
                 {
                     allA4A1 = allA4A1 + 1;
                 }
-                if (hxh.Contains(a4) && hxh.Contains(a2))
+                if (benqi.Contains(a4) && benqi.Contains(a2))
                 {
                     allA4A2 = allA4A2 + 1;
                 }
-                if (hxh.Contains(a4) && hxh.Contains(a3))
+                if (benqi.Contains(a4) && benqi.Contains(a3))
                 {
                     allA4A3 = allA4A3 + 1;
                 }
-                if (hxh.Contains(a4) && hxh.Contains(a5))
+                if (benqi.Contains(a4) && benqi.Contains(a5))
                 {
                     allA4A5 = allA4A5 + 1;
                 }
-                if (hxh.Contains(a4) && hxh.Contains(a6))
+                if (benqi.Contains(a4) && benqi.Contains(a6))
                 {
                     allA4A6 = allA4A6 + 1;
                 }
                 //统计5和1，2，3，4，6
-                if (hxh.Contains(a5) && hxh.Contains(a1))
+                if (benqi.Contains(a5) && benqi.Contains(a1))
                 {
                     allA5A1 = allA5A1 + 1;
                 }
-                if (hxh.Contains(a5) && hxh.Contains(a2))
+                if (benqi.Contains(a5) && benqi.Contains(a2))
                 {
                     allA5A2 = allA5A2 + 1;
                 }
-                if (hxh.Contains(a5) && hxh.Contains(a3))
+                if (benqi.Contains(a5) && benqi.Contains(a3))
                 {
                     allA5A3 = allA5A3 + 1;
                 }
-                if (hxh.Contains(a5) && hxh.Contains(a4))
+                if (benqi.Contains(a5) && benqi.Contains(a4))
                 {
                     allA5A4 = allA5A4 + 1;
                 }
-                if (hxh.Contains(a5) && hxh.Contains(a6))
+                if (benqi.Contains(a5) && benqi.Contains(a6))
                 {
                     allA5A6 = allA5A6 + 1;
                 }
                 //统计6和1，2，3，4，5
-                if (hxh.Contains(a6) && hxh.Contains(a1))
+                if (benqi.Contains(a6) && benqi.Contains(a1))
                 {
                     allA6A1 = allA6A1 + 1;
                 }
-                if (hxh.Contains(a6) && hxh.Contains(a2))
+                if (benqi.Contains(a6) && benqi.Contains(a2))
                 {
                     allA6A2 = allA6A2 + 1;
                 }
-                if (hxh.Contains(a6) && hxh.Contains(a3))
+                if (benqi.Contains(a6) && benqi.Contains(a3))
                 {
                     allA6A3 = allA6A3 + 1;
                 }
-                if (hxh.Contains(a6) && hxh.Contains(a4))
+                if (benqi.Contains(a6) && benqi.Contains(a4))
                 {
                     allA6A4 = allA6A4 + 1;
                 }
-                if (hxh.Contains(a6) && hxh.Contains(a5))
+                if (benqi.Contains(a6) && benqi.Contains(a5))
                 {
                     allA6A5 = allA6A5 + 1;
                 }
@@ -263,14 +263,12 @@ namespace _3DWinner
             else if (sort == 2)
             {
                 // Each number's best pair count in argument order, e.g. "5 3 4 4 2 6".
-                string strre = allA1.Max() + " " + allA2.Max() + " " + allA3.Max() + " " + allA4.Max() + " " + allA5.Max() + " " + allA6.Max();
-                return strre;
+                return allA1.Max() + " " + allA2.Max() + " " + allA3.Max() + " " + allA4.Max() + " " + allA5.Max() + " " + allA6.Max();
             }
             else
             {
                 // Each number's weakest pair count, in argument order.
-                string strre = allA1.Min() + " " + allA2.Min() + " " + allA3.Min() + " " + allA4.Min() + " " + allA5.Min() + " " + allA6.Min();
-                return strre;
+                return allA1.Min() + " " + allA2.Min() + " " + allA3.Min() + " " + allA4.Min() + " " + allA5.Min() + " " + allA6.Min();
             }
         }
     }
