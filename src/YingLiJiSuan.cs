@@ -25,42 +25,41 @@ namespace _3DWinner
                 OleDbDataAdapter da = new OleDbDataAdapter(sql, conn);
                 DataSet ds = new DataSet();
                 da.Fill(ds);
-                List<int> sumlist = new List<int>();
+                List<int> mashulist = new List<int>();
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     // Uses the third character of each non-empty cell. A cell shorter than three
                     // characters, or with a non-digit there, throws.
-                    int sum = int.Parse(ds.Tables[0].Rows[i][0].ToString().Substring(2, 1));
-                    sumlist.Add(sum);
+                    mashulist.Add(int.Parse(ds.Tables[0].Rows[i][0].ToString().Substring(2, 1)));
                 }
-                int sumall = 0;
+                int huafei = 0;
                 // Digit to cost: 3→2, 4→8, 5→20, 6→40, 7→70, 8→112. Other digits add nothing. Example:
                 // digits 3, 5, 5 give 2+20+20 = 42.
-                for (int i = 0; i < sumlist.Count; i++)
+                for (int i = 0; i < mashulist.Count; i++)
                 {
-                    if (sumlist[i] == 3)
+                    if (mashulist[i] == 3)
                     {
-                        sumall = sumall + 1 * 2;
+                        huafei = huafei + 1 * 2;
                     }
-                    if (sumlist[i] == 4)
+                    if (mashulist[i] == 4)
                     {
-                        sumall = sumall + 2 * 4;
+                        huafei = huafei + 2 * 4;
                     }
-                    if (sumlist[i] == 5)
+                    if (mashulist[i] == 5)
                     {
-                        sumall = sumall + 5 * 4;
+                        huafei = huafei + 5 * 4;
                     }
-                    if (sumlist[i] == 6)
+                    if (mashulist[i] == 6)
                     {
-                        sumall = sumall + 10 * 4;
+                        huafei = huafei + 10 * 4;
                     }
-                    if (sumlist[i] == 7)
+                    if (mashulist[i] == 7)
                     {
-                        sumall = sumall + 10 * 7;
+                        huafei = huafei + 10 * 7;
                     }
-                    if (sumlist[i] == 8)
+                    if (mashulist[i] == 8)
                     {
-                        sumall = sumall + 14 * 8;
+                        huafei = huafei + 14 * 8;
                     }
                 }
 
@@ -70,7 +69,7 @@ namespace _3DWinner
                 OleDbDataAdapter da1 = new OleDbDataAdapter(sql1, conn);
                 DataSet ds1 = new DataSet();
                 da1.Fill(ds1);
-                int sumall1 = int.Parse(ds1.Tables[0].Rows[0][0].ToString()) * 160;
+                int zhongjiang = int.Parse(ds1.Tables[0].Rows[0][0].ToString()) * 160;
                 conn.Close();
                 DataTable dt = new DataTable("www.pelrotec.com");
                 dt.Columns.Add("总计花费金额");
@@ -78,10 +77,10 @@ namespace _3DWinner
                 dt.Columns.Add("盈利");
 
                 DataRow dr = dt.NewRow();
-                dr["总计花费金额"] = sumall;
-                dr["总计中奖金额"] = sumall1;
+                dr["总计花费金额"] = huafei;
+                dr["总计中奖金额"] = zhongjiang;
                 // Profit is winnings minus cost and may be negative.
-                dr["盈利"] = sumall1 - sumall;
+                dr["盈利"] = zhongjiang - huafei;
                 dt.Rows.Add(dr);
                 return dt;
             }
