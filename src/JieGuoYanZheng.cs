@@ -76,14 +76,14 @@ namespace _3DWinner
             try
             {
                 #region 结果条件验证
-                string paths = Application.StartupPath + "\\data\\" + qihao + "\\缩水条件.txt";
-                tiaojianlujing_txt.Text = paths;
-                if (File.Exists(paths) == true)
+                string tiaojianshuju_path = Application.StartupPath + "\\data\\" + qihao + "\\缩水条件.txt";
+                tiaojianlujing_txt.Text = tiaojianshuju_path;
+                if (File.Exists(tiaojianshuju_path) == true)
                 {
                     #region 分析缩水条件
-                    StreamReader path = new StreamReader(paths);
-                    string 缩水条件 = path.ReadToEnd().Trim();
-                    path.Close();
+                    StreamReader reader = new StreamReader(tiaojianshuju_path);
+                    string 缩水条件 = reader.ReadToEnd().Trim();
+                    reader.Close();
                     // The file has been trimmed, so it holds no trailing empty line. Line 0 holds
                     // the name and is not read further. Lines 1 to 29 must stay in this fixed
                     // order, because each one is read by its index. A file with fewer lines throws
@@ -1253,8 +1253,8 @@ namespace _3DWinner
                             // ").txt". For example, "3.结果加载...+120注" gives "3(120).txt" in the
                             // period's data folder. A missing file throws, and the catch stops the
                             // whole verification.
-                            string path33 = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
-                            StreamReader getset = new StreamReader(path33);
+                            string haoma_path = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
+                            StreamReader getset = new StreamReader(haoma_path);
                             String[] getshuju_string = System.Text.RegularExpressions.Regex.Split(getset.ReadToEnd().Trim(), "\r\n");
                             getset.Close();
                             int sameSum = 0;
@@ -1265,8 +1265,8 @@ namespace _3DWinner
                             {
                                 if (getshuju_string[j] != "")
                                 {
-                                    int[] list33 = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
-                                    if (customNumbers[0] == list33[0] && customNumbers[1] == list33[1] && customNumbers[2] == list33[2])
+                                    int[] haoma = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
+                                    if (customNumbers[0] == haoma[0] && customNumbers[1] == haoma[1] && customNumbers[2] == haoma[2])
                                     {
                                         sameSum = sameSum + 1;
                                     }
@@ -1306,8 +1306,8 @@ namespace _3DWinner
                                 dt_row32["是否正确"] = "错误";
                             }
 
-                            string path33 = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
-                            StreamReader getset = new StreamReader(path33);
+                            string haoma_path = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
+                            StreamReader getset = new StreamReader(haoma_path);
                             String[] getshuju_string = System.Text.RegularExpressions.Regex.Split(getset.ReadToEnd().Trim(), "\r\n");
                             getset.Close();
                             int sameSum = 0;
@@ -1315,8 +1315,8 @@ namespace _3DWinner
                             {
                                 if (getshuju_string[j] != "")
                                 {
-                                    int[] list33 = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
-                                    if (customNumbers[0] == list33[0] && customNumbers[1] == list33[1] && customNumbers[2] == list33[2])
+                                    int[] haoma = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
+                                    if (customNumbers[0] == haoma[0] && customNumbers[1] == haoma[1] && customNumbers[2] == haoma[2])
                                     {
                                         sameSum = sameSum + 1;
                                     }
@@ -1347,7 +1347,7 @@ namespace _3DWinner
                                 // The step holds when "the hundreds digit is in the range" agrees
                                 // with the stored 是否包含 flag. With the flag false, the step holds
                                 // when the digit is absent.
-                                if (((IEnumerable<int>)缩水范围).Contains(customNumbers[0]) == isbaohan)
+                                if (缩水范围.Contains(customNumbers[0]) == isbaohan)
                                 {
                                     dt_row32["是否正确"] = "正确";
                                 }
@@ -1358,7 +1358,7 @@ namespace _3DWinner
                             }
                             else if (isbai_ge_shi == "十")
                             {
-                                if (((IEnumerable<int>)缩水范围).Contains(customNumbers[1]) == isbaohan)
+                                if (缩水范围.Contains(customNumbers[1]) == isbaohan)
                                 {
                                     dt_row32["是否正确"] = "正确";
                                 }
@@ -1369,7 +1369,7 @@ namespace _3DWinner
                             }
                             else if (isbai_ge_shi == "个")
                             {
-                                if (((IEnumerable<int>)缩水范围).Contains(customNumbers[2]) == isbaohan)
+                                if (缩水范围.Contains(customNumbers[2]) == isbaohan)
                                 {
                                     dt_row32["是否正确"] = "正确";
                                 }
@@ -1379,8 +1379,8 @@ namespace _3DWinner
                                 }
                             }
 
-                            string path33 = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
-                            StreamReader getset = new StreamReader(path33);
+                            string haoma_path = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
+                            StreamReader getset = new StreamReader(haoma_path);
                             String[] getshuju_string = System.Text.RegularExpressions.Regex.Split(getset.ReadToEnd().Trim(), "\r\n");
                             getset.Close();
                             int sameSum = 0;
@@ -1388,8 +1388,8 @@ namespace _3DWinner
                             {
                                 if (getshuju_string[j] != "")
                                 {
-                                    int[] list33 = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
-                                    if (customNumbers[0] == list33[0] && customNumbers[1] == list33[1] && customNumbers[2] == list33[2])
+                                    int[] haoma = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
+                                    if (customNumbers[0] == haoma[0] && customNumbers[1] == haoma[1] && customNumbers[2] == haoma[2])
                                     {
                                         sameSum = sameSum + 1;
                                     }
@@ -1408,8 +1408,8 @@ namespace _3DWinner
                             // This path is taken from the line itself, not from the period folder.
                             // It is the text after "导入路径:" up to the first ".txt", with ".txt"
                             // added back.
-                            string path31 = Regex.Split(Regex.Split(结果筛选条件_list[i], "导入路径:")[1], @"\.txt")[0] + ".txt";
-                            StreamReader getset = new StreamReader(path31);
+                            string daoru_path = Regex.Split(Regex.Split(结果筛选条件_list[i], "导入路径:")[1], @"\.txt")[0] + ".txt";
+                            StreamReader getset = new StreamReader(daoru_path);
                             String[] getshuju_string = System.Text.RegularExpressions.Regex.Split(getset.ReadToEnd().Trim(), "\r\n");
                             getset.Close();
                             int sameSum = 0;
@@ -1417,8 +1417,8 @@ namespace _3DWinner
                             {
                                 if (getshuju_string[j] != "")
                                 {
-                                    int[] list33 = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
-                                    if (customNumbers[0] == list33[0] && customNumbers[1] == list33[1] && customNumbers[2] == list33[2])
+                                    int[] haoma = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
+                                    if (customNumbers[0] == haoma[0] && customNumbers[1] == haoma[1] && customNumbers[2] == haoma[2])
                                     {
                                         sameSum = sameSum + 1;
                                     }
@@ -1439,24 +1439,24 @@ namespace _3DWinner
                             string buchuhao_str = Regex.Split(结果筛选条件_list[i], "不出号:")[1];
                             string[] chuhao_list = Regex.Split(chuhao_str, "不出号")[0].Trim().Split(' ');
                             string[] buchuhao_list = buchuhao_str.Split(')')[0].Trim().Split(' ');
-                            int[] chuch = new int[chuhao_list.Length];
-                            int[] buchuh = new int[buchuhao_list.Length];
-                            for (int i1 = 0; i1 < chuch.Length; i1++)
+                            int[] chuhao = new int[chuhao_list.Length];
+                            int[] buchuhao = new int[buchuhao_list.Length];
+                            for (int j = 0; j < chuhao.Length; j++)
                             {
-                                chuch[i1] = int.Parse(chuhao_list[i1]);
+                                chuhao[j] = int.Parse(chuhao_list[j]);
                             }
-                            for (int i2 = 0; i2 < buchuh.Length; i2++)
+                            for (int j = 0; j < buchuhao.Length; j++)
                             {
-                                buchuh[i2] = int.Parse(buchuhao_list[i2]);
+                                buchuhao[j] = int.Parse(buchuhao_list[j]);
                             }
                             // The step holds if at least one 出号 number hit and no 不出号 number hit.
                             // It also holds if no 出号 number hit at all, whatever the 不出号 numbers
                             // did. It fails only when a 出号 number and a 不出号 number both hit.
-                            if (samecount.samecountValue(customNumbers, chuch) > 0 && samecount.samecountValue(customNumbers, buchuh) == 0)
+                            if (samecount.samecountValue(customNumbers, chuhao) > 0 && samecount.samecountValue(customNumbers, buchuhao) == 0)
                             {
                                 dt_row32["是否正确"] = "正确";
                             }
-                            else if (samecount.samecountValue(customNumbers, chuch) == 0)
+                            else if (samecount.samecountValue(customNumbers, chuhao) == 0)
                             {
                                 dt_row32["是否正确"] = "正确";
                             }
@@ -1464,8 +1464,8 @@ namespace _3DWinner
                             {
                                 dt_row32["是否正确"] = "错误";
                             }
-                            string path33 = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
-                            StreamReader getset = new StreamReader(path33);
+                            string haoma_path = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
+                            StreamReader getset = new StreamReader(haoma_path);
                             String[] getshuju_string = System.Text.RegularExpressions.Regex.Split(getset.ReadToEnd().Trim(), "\r\n");
                             getset.Close();
                             int sameSum = 0;
@@ -1473,8 +1473,8 @@ namespace _3DWinner
                             {
                                 if (getshuju_string[j] != "")
                                 {
-                                    int[] list33 = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
-                                    if (customNumbers[0] == list33[0] && customNumbers[1] == list33[1] && customNumbers[2] == list33[2])
+                                    int[] haoma = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
+                                    if (customNumbers[0] == haoma[0] && customNumbers[1] == haoma[1] && customNumbers[2] == haoma[2])
                                     {
                                         sameSum = sameSum + 1;
                                     }
@@ -1497,19 +1497,19 @@ namespace _3DWinner
                             string[] huoma = Regex.Split(Regex.Split(结果筛选条件_list[i], "胆码：")[1], "范围:")[0].Trim().Split(',');
                             string min = Regex.Split(结果筛选条件_list[i], "范围:")[1].Split(')')[0].Split('-')[0].Trim();
                             string max = Regex.Split(结果筛选条件_list[i], "范围:")[1].Split(')')[0].Split('-')[1].Trim();
-                            int samecount33 = 0;
-                            for (int i9 = 0; i9 < huoma.Length; i9++)
+                            int pipeizushu = 0;
+                            for (int j = 0; j < huoma.Length; j++)
                             {
-                                string[] huoma_string = huoma[i9].Split(' ');
+                                string[] huoma_string = huoma[j].Split(' ');
                                 int[] lists = new int[3] { int.Parse(huoma_string[0]), int.Parse(huoma_string[1]), int.Parse(huoma_string[2]) };
                                 if (customNumbers[0] == lists[0] || customNumbers[1] == lists[1] || customNumbers[2] == lists[2])
                                 {
-                                    samecount33 = samecount33 + 1;
+                                    pipeizushu = pipeizushu + 1;
                                 }
                             }
                             // The count of matching groups must lie between min and max, both ends
                             // included.
-                            if (int.Parse(min) <= samecount33 && samecount33 <= int.Parse(max))
+                            if (int.Parse(min) <= pipeizushu && pipeizushu <= int.Parse(max))
                             {
                                 dt_row32["是否正确"] = "正确";
                             }
@@ -1517,8 +1517,8 @@ namespace _3DWinner
                             {
                                 dt_row32["是否正确"] = "错误";
                             }
-                            string path33 = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
-                            StreamReader getset = new StreamReader(path33);
+                            string haoma_path = Application.StartupPath + "\\data\\" + qihao + "\\" + 结果筛选条件_list[i].Split('.')[0] + "(" + 结果筛选条件_list[i].Split('+')[1].Replace("注", "") + ").txt";
+                            StreamReader getset = new StreamReader(haoma_path);
                             String[] getshuju_string = System.Text.RegularExpressions.Regex.Split(getset.ReadToEnd().Trim(), "\r\n");
                             getset.Close();
                             int sameSum = 0;
@@ -1526,8 +1526,8 @@ namespace _3DWinner
                             {
                                 if (getshuju_string[j] != "")
                                 {
-                                    int[] list33 = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
-                                    if (customNumbers[0] == list33[0] && customNumbers[1] == list33[1] && customNumbers[2] == list33[2])
+                                    int[] haoma = new int[3] { int.Parse(getshuju_string[j].Split(' ')[0]), int.Parse(getshuju_string[j].Split(' ')[1]), int.Parse(getshuju_string[j].Split(' ')[2]) };
+                                    if (customNumbers[0] == haoma[0] && customNumbers[1] == haoma[1] && customNumbers[2] == haoma[2])
                                     {
                                         sameSum = sameSum + 1;
                                     }
