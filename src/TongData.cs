@@ -72,14 +72,14 @@ namespace _3DWinner
 
                     // Keeps the issue number after its first four characters, so issues from any
                     // year with the same suffix match.
-                    string s_date = qihao.Remove(0, 4);
+                    string s_qihao = qihao.Remove(0, 4);
                     string strsql = "select * from [规律] where [期号] like ?";
 
                     using (OleDbConnection conn = new OleDbConnection(str))
                     {
                         conn.Open();
                         OleDbDataAdapter odda = new OleDbDataAdapter(strsql, conn);
-                        odda.SelectCommand.Parameters.AddWithValue("@期号", "%" + s_date);
+                        odda.SelectCommand.Parameters.AddWithValue("@期号", "%" + s_qihao);
                         DataSet ds = new DataSet();
                         odda.Fill(ds);
                         conn.Close();
@@ -308,7 +308,7 @@ namespace _3DWinner
             this.Controls.Add(this.biaoshi_lab);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.FormSystemBtnSet = AlSkin.AlForm.AlBaseForm.FormSystemBtn.CloseBtn;
+            this.FormSystemBtnSet = AlSkin.AlForm.AlBaseForm.FormSystemBtn.btn_close;
             this.Name = "TongData";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "同数据(www.pelrotec.com)";
