@@ -68,20 +68,19 @@ namespace _3DWinner
         this.yue = yuEJiLu.JiLu(xml).Rows[0][0].ToString();
         if (this.yue == "")
           this.yue = "0";
-        WebClient webClient1 = new WebClient();
-        webClient1.DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=1");
+        new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=1");
         XmlDocument xmlDocument = new XmlDocument();
-        string str = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+        string xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second;
+        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + xmlTime, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
           xmlDocument.Load(xmlReader);
-        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
+        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create(new StringReader(xmlDocument.OuterXml))) as DataTable;
         dataTable.Columns["QiHao"].ColumnName = "期号";
         dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
         dataTable.Columns["Price"].ColumnName = "价格(元)";
         dataTable.Columns["MiaoShu"].ColumnName = "描述";
         dataTable.Columns["ShiFouGongKai"].ColumnName = "是否公开";
         dataTable.Columns["TuiJianShiJian"].ColumnName = "推荐时间";
-        this.result_dgv.DataSource = (object) dataTable;
+        this.result_dgv.DataSource = dataTable;
         this.result_dgv.Columns["GouMaiRen"].Visible = false;
         for (int index = 0; index < this.result_dgv.Rows.Count; ++index)
         {
@@ -102,13 +101,13 @@ namespace _3DWinner
     {
       if (e.RowIndex < 0)
         return;
-      string str1 = this.result_dgv.Rows[e.RowIndex].Cells["推荐人"].Value.ToString().Trim();
-      new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=" + str1);
+      string tuijianren = this.result_dgv.Rows[e.RowIndex].Cells["推荐人"].Value.ToString().Trim();
+      new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=" + tuijianren);
       XmlDocument xmlDocument = new XmlDocument();
-      string str2 = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-      using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/fangan/" + str1 + ".xml?" + str2, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+      string xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second;
+      using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/fangan/" + tuijianren + ".xml?" + xmlTime, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
         xmlDocument.Load(xmlReader);
-      DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
+      DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create(new StringReader(xmlDocument.OuterXml))) as DataTable;
       dataTable.Columns["QiHao"].ColumnName = "期号";
       dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
       dataTable.Columns["Price"].ColumnName = "价格(元)";
@@ -118,7 +117,7 @@ namespace _3DWinner
       dataTable.Columns["YZHongShaLiuMa"].ColumnName = "推荐五码";
       dataTable.Columns["YZLanShaSanMa"].ColumnName = "推荐四码";
       dataTable.Columns["TuiJianShiJian"].ColumnName = "推荐时间";
-      this.result2_dgv.DataSource = (object) dataTable;
+      this.result2_dgv.DataSource = dataTable;
       this.result2_dgv.Columns["GouMaiRen"].Visible = false;
       for (int index = 0; index < this.result2_dgv.Rows.Count; ++index)
       {
@@ -234,7 +233,7 @@ namespace _3DWinner
       anYuLan.id = this.result2_dgv.Rows[e.RowIndex].Cells["ID"].Value.ToString().Trim();
       anYuLan.qihao = this.result2_dgv.Rows[e.RowIndex].Cells["期号"].Value.ToString().Trim();
       anYuLan.tuijianren = this.result2_dgv.Rows[e.RowIndex].Cells["推荐人"].Value.ToString().Trim();
-      int num = (int) anYuLan.ShowDialog();
+      anYuLan.ShowDialog();
     }
 
     private void goumai_btn_Click(object sender, EventArgs e)
@@ -249,20 +248,20 @@ namespace _3DWinner
       ruanJianXiangQing.TuiJianRen = this.TuiJianRen;
       ruanJianXiangQing.LoginCount = this.LoginCount;
       ruanJianXiangQing.ShiFouZhuCe = this.ShiFouZhuCe;
-      int num = (int) ruanJianXiangQing.ShowDialog();
+      ruanJianXiangQing.ShowDialog();
     }
 
     private void zhunquelv_btn_Click(object sender, EventArgs e)
     {
       if (this.result2_dgv.Rows.Count > 0)
       {
-        string str = this.result2_dgv.Rows[0].Cells[2].Value.ToString();
+        string tuijianren = this.result2_dgv.Rows[0].Cells[2].Value.ToString();
         XmlDocument xmlDocument = new XmlDocument();
-        string str1 = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/zhongjianglv/fangan/" + str + ".xml?" + str1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+        string xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second;
+        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/zhongjianglv/fangan/" + tuijianren + ".xml?" + xmlTime, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
           xmlDocument.Load(xmlReader);
-        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
-        int num = (int) new FangAnZhongJiangLv()
+        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create(new StringReader(xmlDocument.OuterXml))) as DataTable;
+        new FangAnZhongJiangLv()
         {
           ycqs_lb = {
             Text = dataTable.Rows[0]["预测期数"].ToString()
@@ -305,7 +304,7 @@ namespace _3DWinner
       string input = new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/GetIssue.aspx");
       string[] strArray = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Split(input, "\r\n")[0].Trim(), " ");
       for (int index = 0; index < strArray.Length; ++index)
-        this.qishu_cb.Items.Add((object) strArray[index].Trim());
+        this.qishu_cb.Items.Add(strArray[index].Trim());
       this.qishu_cb.Text = strArray[0];
     }
 
@@ -315,17 +314,17 @@ namespace _3DWinner
       {
         new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianLieBiao.aspx?qihao=" + this.issue.Trim() + "&tuijianren=1");
         XmlDocument xmlDocument = new XmlDocument();
-        string str = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+        string xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second;
+        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganlist.xml?" + xmlTime, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
           xmlDocument.Load(xmlReader);
-        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
+        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create(new StringReader(xmlDocument.OuterXml))) as DataTable;
         dataTable.Columns["QiHao"].ColumnName = "期号";
         dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
         dataTable.Columns["Price"].ColumnName = "价格(元)";
         dataTable.Columns["MiaoShu"].ColumnName = "描述";
         dataTable.Columns["ShiFouGongKai"].ColumnName = "是否公开";
         dataTable.Columns["TuiJianShiJian"].ColumnName = "推荐时间";
-        this.result_dgv.DataSource = (object) dataTable;
+        this.result_dgv.DataSource = dataTable;
         this.result_dgv.Columns["GouMaiRen"].Visible = false;
         for (int index = 0; index < this.result_dgv.Rows.Count; ++index)
         {
@@ -335,13 +334,13 @@ namespace _3DWinner
       }
       else
       {
-        this.result_dgv.DataSource = (object) null;
+        this.result_dgv.DataSource = null;
         new WebClient().DownloadString("http://www.lottery-tips.example/3dxhq/FangAnTuiJianYanZheng.aspx?qihao=" + this.qishu_cb.Text);
         XmlDocument xmlDocument = new XmlDocument();
-        string str = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganyanzheng.xml?" + str, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+        string xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second;
+        using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/ShareNo/publish/tuijianfanganyanzheng.xml?" + xmlTime, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
           xmlDocument.Load(xmlReader);
-        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
+        DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create(new StringReader(xmlDocument.OuterXml))) as DataTable;
         dataTable.Columns["QiHao"].ColumnName = "期号";
         dataTable.Columns["TuiJianRen"].ColumnName = "推荐人";
         dataTable.Columns["Price"].ColumnName = "价格(元)";
@@ -351,7 +350,7 @@ namespace _3DWinner
         dataTable.Columns["YZHongShaLiuMa"].ColumnName = "推荐五码";
         dataTable.Columns["YZLanShaSanMa"].ColumnName = "推荐四码";
         dataTable.Columns["TuiJianShiJian"].ColumnName = "推荐时间";
-        this.result_dgv.DataSource = (object) dataTable;
+        this.result_dgv.DataSource = dataTable;
         this.result_dgv.Columns["GouMaiRen"].Visible = false;
         for (int index = 0; index < this.result_dgv.Rows.Count; ++index)
         {
@@ -359,7 +358,7 @@ namespace _3DWinner
             this.result_dgv.Rows[index].DefaultCellStyle.ForeColor = Color.Red;
         }
       }
-      int num1 = (int) MessageBox.Show("方案获取成功！");
+      MessageBox.Show("方案获取成功！");
     }
 
     private void zhanjiqueding_btn_Click(object sender, EventArgs e)
@@ -377,15 +376,15 @@ namespace _3DWinner
     public string HuoQuZhanJi(string tuijianren, string yuceleixing)
     {
       XmlDocument xmlDocument = new XmlDocument();
-      string str1 = DateTime.Now.Year.ToString() + (object) DateTime.Now.Month + (object) DateTime.Now.Day + (object) DateTime.Now.Hour + (object) DateTime.Now.Minute + (object) DateTime.Now.Second;
-      using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/zhongjianglv/fangan/" + tuijianren + ".xml?" + str1, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+      string xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second;
+      using (XmlReader xmlReader = XmlReader.Create("http://www.lottery-tips.example/3dxhq/zhongjianglv/fangan/" + tuijianren + ".xml?" + xmlTime, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
         xmlDocument.Load(xmlReader);
-      DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create((TextReader) new StringReader(((XmlNode) xmlDocument).OuterXml))) as DataTable;
+      DataTable dataTable = new XmlSerializer(typeof (DataTable)).Deserialize(XmlReader.Create(new StringReader(xmlDocument.OuterXml))) as DataTable;
       new FangAnZhongJiangLv();
-      string str2 = dataTable.Rows[0][yuceleixing].ToString().Trim();
+      string zhanji = dataTable.Rows[0][yuceleixing].ToString().Trim();
       if (this.yuceqishu_lb.Text.Trim().Length < 5)
         this.yuceqishu_lb.Text = "总计预测:" + dataTable.Rows[0]["预测期数"].ToString().Trim() + " 期";
-      return str2;
+      return zhanji;
     }
 
     public void HongQiuJinYinTongDanDuiBi()
@@ -410,7 +409,7 @@ namespace _3DWinner
       series3.Name = "红球铜胆";
       series3.ChartType = SeriesChartType.Column;
       series3.Color = Color.Blue;
-      foreach (string str in new string[10]
+      foreach (string tuijianren in new string[10]
       {
         "expert01",
         "expert02",
@@ -424,17 +423,17 @@ namespace _3DWinner
         "expert08"
       })
       {
-        series1.Points.AddXY((object) str, new object[1]
+        series1.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "红球金胆")
+          this.HuoQuZhanJi(tuijianren, "红球金胆")
         });
-        series2.Points.AddXY((object) str, new object[1]
+        series2.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "红球银胆")
+          this.HuoQuZhanJi(tuijianren, "红球银胆")
         });
-        series3.Points.AddXY((object) str, new object[1]
+        series3.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "红球铜胆")
+          this.HuoQuZhanJi(tuijianren, "红球铜胆")
         });
       }
       this.zhanji_chart.Series.Add(series1);
@@ -469,7 +468,7 @@ namespace _3DWinner
       series3.Name = "五码一个";
       series3.ChartType = SeriesChartType.Column;
       series3.Color = Color.Blue;
-      foreach (string str in new string[10]
+      foreach (string tuijianren in new string[10]
       {
         "expert01",
         "expert02",
@@ -483,17 +482,17 @@ namespace _3DWinner
         "expert08"
       })
       {
-        series1.Points.AddXY((object) str, new object[1]
+        series1.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "五码三个")
+          this.HuoQuZhanJi(tuijianren, "五码三个")
         });
-        series2.Points.AddXY((object) str, new object[1]
+        series2.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "五码两个")
+          this.HuoQuZhanJi(tuijianren, "五码两个")
         });
-        series3.Points.AddXY((object) str, new object[1]
+        series3.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "五码一个")
+          this.HuoQuZhanJi(tuijianren, "五码一个")
         });
       }
       this.zhanji_chart.Series.Add(series1);
@@ -528,7 +527,7 @@ namespace _3DWinner
       series3.Name = "四码一个";
       series3.ChartType = SeriesChartType.Column;
       series3.Color = Color.Blue;
-      foreach (string str in new string[10]
+      foreach (string tuijianren in new string[10]
       {
         "expert01",
         "expert02",
@@ -542,17 +541,17 @@ namespace _3DWinner
         "expert08"
       })
       {
-        series1.Points.AddXY((object) str, new object[1]
+        series1.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "四码三个")
+          this.HuoQuZhanJi(tuijianren, "四码三个")
         });
-        series2.Points.AddXY((object) str, new object[1]
+        series2.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "四码两个")
+          this.HuoQuZhanJi(tuijianren, "四码两个")
         });
-        series3.Points.AddXY((object) str, new object[1]
+        series3.Points.AddXY(tuijianren, new object[1]
         {
-          (object) this.HuoQuZhanJi(str, "四码一个")
+          this.HuoQuZhanJi(tuijianren, "四码一个")
         });
       }
       this.zhanji_chart.Series.Add(series1);
@@ -596,8 +595,7 @@ namespace _3DWinner
       this.zhanjiqueding_btn = new Button();
       this.zhanjileibie_cb = new ComboBox();
       this.label3 = new Label();
-      this.zhanji_chart = new
-  Chart();
+      this.zhanji_chart = new Chart();
       this.groupBox2.SuspendLayout();
       ((ISupportInitialize) this.result2_dgv).BeginInit();
       this.groupBox1.SuspendLayout();
@@ -610,8 +608,8 @@ namespace _3DWinner
       this.SuspendLayout();
       this.groupBox2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
       this.groupBox2.BackColor = Color.Transparent;
-      this.groupBox2.Controls.Add((Control) this.zhunquelv_btn);
-      this.groupBox2.Controls.Add((Control) this.result2_dgv);
+      this.groupBox2.Controls.Add(this.zhunquelv_btn);
+      this.groupBox2.Controls.Add(this.result2_dgv);
       this.groupBox2.Font = new Font("宋体", 11f);
       this.groupBox2.ForeColor = Color.Red;
       this.groupBox2.Location = new Point(3, 329);
@@ -648,10 +646,10 @@ namespace _3DWinner
       this.result2_dgv.CellDoubleClick += new DataGridViewCellEventHandler(this.result2_dgv_CellDoubleClick);
       this.groupBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
       this.groupBox1.BackColor = Color.Transparent;
-      this.groupBox1.Controls.Add((Control) this.qishu_btn);
-      this.groupBox1.Controls.Add((Control) this.qishu_cb);
-      this.groupBox1.Controls.Add((Control) this.label2);
-      this.groupBox1.Controls.Add((Control) this.result_dgv);
+      this.groupBox1.Controls.Add(this.qishu_btn);
+      this.groupBox1.Controls.Add(this.qishu_cb);
+      this.groupBox1.Controls.Add(this.label2);
+      this.groupBox1.Controls.Add(this.result_dgv);
       this.groupBox1.Font = new Font("宋体", 11f);
       this.groupBox1.ForeColor = Color.Red;
       this.groupBox1.Location = new Point(0, 6);
@@ -719,15 +717,15 @@ namespace _3DWinner
       this.label1.Size = new Size(308, 15);
       this.label1.TabIndex = 13;
       this.label1.Text = "特别提醒:购买软件即可查看到所有推荐号码!";
-      this.tabControl1.Controls.Add((Control) this.tabPage1);
-      this.tabControl1.Controls.Add((Control) this.tabPage2);
+      this.tabControl1.Controls.Add(this.tabPage1);
+      this.tabControl1.Controls.Add(this.tabPage2);
       this.tabControl1.Location = new Point(13, 46);
       this.tabControl1.Name = "tabControl1";
       this.tabControl1.SelectedIndex = 0;
       this.tabControl1.Size = new Size(1075, 548);
       this.tabControl1.TabIndex = 15;
-      this.tabPage1.Controls.Add((Control) this.groupBox1);
-      this.tabPage1.Controls.Add((Control) this.groupBox2);
+      this.tabPage1.Controls.Add(this.groupBox1);
+      this.tabPage1.Controls.Add(this.groupBox2);
       this.tabPage1.Location = new Point(4, 22);
       this.tabPage1.Name = "tabPage1";
       this.tabPage1.Padding = new Padding(3);
@@ -735,7 +733,7 @@ namespace _3DWinner
       this.tabPage1.TabIndex = 0;
       this.tabPage1.Text = "专家推荐方案";
       this.tabPage1.UseVisualStyleBackColor = true;
-      this.tabPage2.Controls.Add((Control) this.groupBox3);
+      this.tabPage2.Controls.Add(this.groupBox3);
       this.tabPage2.Location = new Point(4, 22);
       this.tabPage2.Name = "tabPage2";
       this.tabPage2.Padding = new Padding(3);
@@ -744,11 +742,11 @@ namespace _3DWinner
       this.tabPage2.Text = "专家战绩对比";
       this.tabPage2.UseVisualStyleBackColor = true;
       this.groupBox3.BackColor = Color.Transparent;
-      this.groupBox3.Controls.Add((Control) this.yuceqishu_lb);
-      this.groupBox3.Controls.Add((Control) this.zhanjiqueding_btn);
-      this.groupBox3.Controls.Add((Control) this.zhanjileibie_cb);
-      this.groupBox3.Controls.Add((Control) this.label3);
-      this.groupBox3.Controls.Add((Control) this.zhanji_chart);
+      this.groupBox3.Controls.Add(this.yuceqishu_lb);
+      this.groupBox3.Controls.Add(this.zhanjiqueding_btn);
+      this.groupBox3.Controls.Add(this.zhanjileibie_cb);
+      this.groupBox3.Controls.Add(this.label3);
+      this.groupBox3.Controls.Add(this.zhanji_chart);
       this.groupBox3.Dock = DockStyle.Fill;
       this.groupBox3.Location = new Point(3, 3);
       this.groupBox3.Name = "groupBox3";
@@ -776,9 +774,9 @@ namespace _3DWinner
       this.zhanjileibie_cb.FormattingEnabled = true;
       this.zhanjileibie_cb.Items.AddRange(new object[3]
       {
-        (object) "金胆银胆铜胆",
-        (object) "五码中321",
-        (object) "四码中321"
+        "金胆银胆铜胆",
+        "五码中321",
+        "四码中321"
       });
       this.zhanjileibie_cb.Location = new Point(51, 17);
       this.zhanjileibie_cb.Name = "zhanjileibie_cb";
@@ -804,21 +802,21 @@ namespace _3DWinner
       this.zhanji_chart.Titles.Add(title);
       this.AutoScaleDimensions = new SizeF(6f, 12f);
       this.AutoScaleMode = AutoScaleMode.Font;
-      this.BacklightImg = (Image) Resources.all_inside_bkg;
+      this.BacklightImg = Resources.all_inside_bkg;
       this.BacklightLTRB = new Rectangle(10, 70, 10, 70);
       this.ClientSize = new Size(1100, 650);
-      this.Controls.Add((Control) this.tabControl1);
-      this.Controls.Add((Control) this.goumai_btn);
-      this.Controls.Add((Control) this.label1);
+      this.Controls.Add(this.tabControl1);
+      this.Controls.Add(this.goumai_btn);
+      this.Controls.Add(this.label1);
       this.FormBorderStyle = FormBorderStyle.None;
       this.FormSystemBtnSet = AlBaseForm.FormSystemBtn.CloseButton | AlBaseForm.FormSystemBtn.MinButton;
       this.Name = nameof (FangAnTuiJianLieBiao);
       this.StartPosition = FormStartPosition.CenterParent;
       this.Text = "方案推荐列表(www.lottery-tips.example)";
       this.Load += new EventHandler(this.FangAnTuiJianLieBiao_Load);
-      this.Controls.SetChildIndex((Control) this.label1, 0);
-      this.Controls.SetChildIndex((Control) this.goumai_btn, 0);
-      this.Controls.SetChildIndex((Control) this.tabControl1, 0);
+      this.Controls.SetChildIndex(this.label1, 0);
+      this.Controls.SetChildIndex(this.goumai_btn, 0);
+      this.Controls.SetChildIndex(this.tabControl1, 0);
       this.groupBox2.ResumeLayout(false);
       ((ISupportInitialize) this.result2_dgv).EndInit();
       this.groupBox1.ResumeLayout(false);
