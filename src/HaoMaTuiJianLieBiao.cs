@@ -17,13 +17,13 @@ namespace _3DWinner
     {
         public DateTime StartDate, EndDate;
         public Boolean ShiFouZhuCe;
-        public String username = (String)null;
-        public String yue = (String)null;
-        public String issue = (String)null;
-        public String path = (String)null;
-        public List<int> IssueNoList = (List<int>)null;
+        public String username = null;
+        public String yue = null;
+        public String issue = null;
+        public String path = null;
+        public List<int> IssueNoList = null;
 
-        public BuyInfoSoapClient buyinfo = (BuyInfoSoapClient)null;
+        public BuyInfoSoapClient buyinfo = null;
 
         public HaoMaTuiJianLieBiao()
         {
@@ -44,15 +44,14 @@ namespace _3DWinner
                 {
                     yue = "0";
                 }
-                WebClient tuijianrenjiluCount = new WebClient();
-                tuijianrenjiluCount.DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianLieBiao.aspx?qihao=" + issue.Trim() + "&tuijianren=1");
+                new WebClient().DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianLieBiao.aspx?qihao=" + issue.Trim() + "&tuijianren=1");
                 XmlDocument docFile = new XmlDocument();
                 String xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();
                 docFile.Load("http://www.pelrotec.example/3dxhq/ShareNo/publish/tuijiannolist.xml?" + xmlTime);
                 StringReader sr = new StringReader(docFile.OuterXml);
                 XmlReader xr = XmlReader.Create(sr);
-                XmlSerializer xmlSearializer = new XmlSerializer(typeof(System.Data.DataTable));
-                DataTable dt = xmlSearializer.Deserialize(xr) as DataTable;
+                XmlSerializer xmlSerializer = new XmlSerializer(typeof(System.Data.DataTable));
+                DataTable dt = xmlSerializer.Deserialize(xr) as DataTable;
                 dt.Columns["QiHao"].ColumnName = "期号";
                 dt.Columns["TuiJianRen"].ColumnName = "推荐人";
                 dt.Columns["Price"].ColumnName = "价格(元)";
@@ -83,16 +82,15 @@ namespace _3DWinner
             if (e.RowIndex >= 0)
             {
                 String tuijianren = result_dgv.Rows[e.RowIndex].Cells["推荐人"].Value.ToString().Trim();
-                WebClient tuijianrenjiluCount = new WebClient();
-                tuijianrenjiluCount.DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianLieBiao.aspx?qihao=" + issue.Trim() + "&tuijianren=" + tuijianren);
+                new WebClient().DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianLieBiao.aspx?qihao=" + issue.Trim() + "&tuijianren=" + tuijianren);
 
                 XmlDocument docFile = new XmlDocument();
                 String xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();
                 docFile.Load("http://www.pelrotec.example/3dxhq/ShareNo/publish/no/"+tuijianren+".xml?" + xmlTime);
                 StringReader sr = new StringReader(docFile.OuterXml);
                 XmlReader xr = XmlReader.Create(sr);
-                XmlSerializer xmlSearializer = new XmlSerializer(typeof(System.Data.DataTable));
-                DataTable dt = xmlSearializer.Deserialize(xr) as DataTable;
+                XmlSerializer xmlSerializer = new XmlSerializer(typeof(System.Data.DataTable));
+                DataTable dt = xmlSerializer.Deserialize(xr) as DataTable;
                 dt.Columns["QiHao"].ColumnName = "期号";
                 dt.Columns["TuiJianRen"].ColumnName = "推荐人";
                 dt.Columns["Price"].ColumnName = "价格(元)";
@@ -271,8 +269,8 @@ namespace _3DWinner
                 docFile.Load("http://www.pelrotec.example/3dxhq/zhongjianglv/no/" + tuijianren + ".xml?" + xmlTime);
                 StringReader sr = new StringReader(docFile.OuterXml);
                 XmlReader xr = XmlReader.Create(sr);
-                XmlSerializer xmlSearializer = new XmlSerializer(typeof(System.Data.DataTable));
-                DataTable dt = xmlSearializer.Deserialize(xr) as DataTable;
+                XmlSerializer xmlSerializer = new XmlSerializer(typeof(System.Data.DataTable));
+                DataTable dt = xmlSerializer.Deserialize(xr) as DataTable;
                 ZhongJiangLv zhongjianglv = new ZhongJiangLv();
                 zhongjianglv.ycqs_lb.Text = dt.Rows[0]["预测期数"].ToString();
                 zhongjianglv.yczs_lb.Text = dt.Rows[0]["预测注数"].ToString();
@@ -289,8 +287,7 @@ namespace _3DWinner
 
         public void GetIssue()
         {
-            WebClient GetIssue = new WebClient();
-            string str = GetIssue.DownloadString("http://www.pelrotec.example/3dxhq/GetIssue.aspx");
+            string str = new WebClient().DownloadString("http://www.pelrotec.example/3dxhq/GetIssue.aspx");
             string[] s1 = Regex.Split(str, "\r\n");
             s1[0] = s1[0].Trim();
             string[] s = Regex.Split(s1[0].Trim(), " ");
@@ -305,15 +302,14 @@ namespace _3DWinner
         {
             if (qishu_cb.Text == issue.Trim())
             {
-                WebClient tuijianrenjiluCount = new WebClient();
-                tuijianrenjiluCount.DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianLieBiao.aspx?qihao=" + qishu_cb.Text + "&tuijianren=1");
+                new WebClient().DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianLieBiao.aspx?qihao=" + qishu_cb.Text + "&tuijianren=1");
                 XmlDocument docFile = new XmlDocument();
                 String xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();
                 docFile.Load("http://www.pelrotec.example/3dxhq/ShareNo/publish/tuijiannolist.xml?" + xmlTime);
                 StringReader sr = new StringReader(docFile.OuterXml);
                 XmlReader xr = XmlReader.Create(sr);
-                XmlSerializer xmlSearializer = new XmlSerializer(typeof(System.Data.DataTable));
-                DataTable dt = xmlSearializer.Deserialize(xr) as DataTable;
+                XmlSerializer xmlSerializer = new XmlSerializer(typeof(System.Data.DataTable));
+                DataTable dt = xmlSerializer.Deserialize(xr) as DataTable;
                 dt.Columns["QiHao"].ColumnName = "期号";
                 dt.Columns["TuiJianRen"].ColumnName = "推荐人";
                 dt.Columns["Price"].ColumnName = "价格(元)";
@@ -333,15 +329,14 @@ namespace _3DWinner
             else
             {
                 result_dgv.DataSource = null;
-                WebClient tuijianrenjiluCount = new WebClient();
-                tuijianrenjiluCount.DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianYanZheng.aspx?qihao=" + qishu_cb.Text);
+                new WebClient().DownloadString("http://www.pelrotec.example/3dxhq/HaoMaTuiJianYanZheng.aspx?qihao=" + qishu_cb.Text);
                 XmlDocument docFile = new XmlDocument();
                 String xmlTime = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();
                 docFile.Load("http://www.pelrotec.example/3dxhq/ShareNo/publish/yanzhennolist.xml?" + xmlTime);
                 StringReader sr = new StringReader(docFile.OuterXml);
                 XmlReader xr = XmlReader.Create(sr);
-                XmlSerializer xmlSearializer = new XmlSerializer(typeof(System.Data.DataTable));
-                DataTable dt = xmlSearializer.Deserialize(xr) as DataTable;
+                XmlSerializer xmlSerializer = new XmlSerializer(typeof(System.Data.DataTable));
+                DataTable dt = xmlSerializer.Deserialize(xr) as DataTable;
                 dt.Columns["QiHao"].ColumnName = "期号";
                 dt.Columns["TuiJianRen"].ColumnName = "推荐人";
                 dt.Columns["Price"].ColumnName = "价格(元)";
@@ -443,8 +438,8 @@ namespace _3DWinner
             docFile.Load("http://www.pelrotec.example/3dxhq/zhongjianglv/no/" + tuijianren + ".xml?" + xmlTime);
             StringReader sr = new StringReader(docFile.OuterXml);
             XmlReader xr = XmlReader.Create(sr);
-            XmlSerializer xmlSearializer = new XmlSerializer(typeof(System.Data.DataTable));
-            DataTable dt = xmlSearializer.Deserialize(xr) as DataTable;
+            XmlSerializer xmlSerializer = new XmlSerializer(typeof(System.Data.DataTable));
+            DataTable dt = xmlSerializer.Deserialize(xr) as DataTable;
             FangAnZhongJiangLv fangandt = new FangAnZhongJiangLv();
             String zq = dt.Rows[0][yuceleixing].ToString().Trim();
             if (yuceqishu_lb.Text.Trim().Length < 5)
@@ -470,31 +465,31 @@ namespace _3DWinner
             ca.AxisX.MajorGrid.Enabled = false;//X轴网格是否可见
             ca.AxisY.MajorGrid.Enabled = false;//Y轴网格是否可见
 
-            Series temp = new Series();
-            temp.Name = "三红次数";
-            temp.ChartType = SeriesChartType.Column;
-            temp.Color = System.Drawing.Color.Red;
+            Series series1 = new Series();
+            series1.Name = "三红次数";
+            series1.ChartType = SeriesChartType.Column;
+            series1.Color = System.Drawing.Color.Red;
 
-            Series temp1 = new Series();
-            temp1.Name = "两红次数";
-            temp1.ChartType = SeriesChartType.Column;
-            temp1.Color = System.Drawing.Color.Yellow;
+            Series series2 = new Series();
+            series2.Name = "两红次数";
+            series2.ChartType = SeriesChartType.Column;
+            series2.Color = System.Drawing.Color.Yellow;
 
-            Series temp2 = new Series();
-            temp2.Name = "一红次数";
-            temp2.ChartType = SeriesChartType.Column;
-            temp2.Color = System.Drawing.Color.Blue;
+            Series series3 = new Series();
+            series3.Name = "一红次数";
+            series3.ChartType = SeriesChartType.Column;
+            series3.Color = System.Drawing.Color.Blue;
 
-            String[] nums = new string[] { "expert01", "expert02", "推荐专家三", "expert04", "推荐专家五", "expert06", "pelrotec", "推荐专家八", "test1234", "abcdefg", "expert11" };
-            foreach (String num in nums)
+            String[] tuijianrenList = new string[] { "expert01", "expert02", "推荐专家三", "expert04", "推荐专家五", "expert06", "pelrotec", "推荐专家八", "test1234", "abcdefg", "expert11" };
+            foreach (String tuijianren in tuijianrenList)
             {
-                temp.Points.AddXY(num,HuoQuZhanJi(num, "三红次数"));
-                temp1.Points.AddXY(num, HuoQuZhanJi(num, "两红次数"));
-                temp2.Points.AddXY(num, HuoQuZhanJi(num, "一红次数"));
+                series1.Points.AddXY(tuijianren, HuoQuZhanJi(tuijianren, "三红次数"));
+                series2.Points.AddXY(tuijianren, HuoQuZhanJi(tuijianren, "两红次数"));
+                series3.Points.AddXY(tuijianren, HuoQuZhanJi(tuijianren, "一红次数"));
             }
-            zhanji_chart.Series.Add(temp);
-            zhanji_chart.Series.Add(temp1);
-            zhanji_chart.Series.Add(temp2);
+            zhanji_chart.Series.Add(series1);
+            zhanji_chart.Series.Add(series2);
+            zhanji_chart.Series.Add(series3);
             zhanji_chart.ChartAreas.Add(ca);
             zhanji_chart.Series[0].IsValueShownAsLabel = true;
             zhanji_chart.Series[1].IsValueShownAsLabel = true;
