@@ -121,8 +121,7 @@ namespace _3DWinner
             this.datauri = this.datauri + this.filename + ".rar";
             // UpData sets the labels and the progress bar, so it runs on the UI thread once Load
             // has returned; DownloadFile keeps the window responsive with DoEvents.
-            System.Threading.ThreadStart method = new System.Threading.ThreadStart(this.UpData);
-            base.BeginInvoke(method);
+            base.BeginInvoke(new System.Threading.ThreadStart(this.UpData));
         }
         public void UpData()
         {
@@ -147,13 +146,13 @@ namespace _3DWinner
             try
             {
                 this.DownloadFile(this.datauri, Application.StartupPath + "\\" + this.filename, this.jindu_pb, this.shuoming_lab);
-                string text = Application.StartupPath + "\\data\\" + this.filename + ".rar";
+                string savePath = Application.StartupPath + "\\data\\" + this.filename + ".rar";
                 this.shuoming_lab.Text = "正在替换文件，请等待...";
                 FileInfo fileInfo = new FileInfo(Application.StartupPath + "\\" + this.filename);
                 fileInfo.CopyTo(Application.StartupPath + "\\data\\" + this.filename + ".rar", true);
                 fileInfo.Delete();
                 this.shuoming_lab.Text = "文件替换完成，可以正常使用 了！";
-                this.path_txt.Text = "保存路径:" + text;
+                this.path_txt.Text = "保存路径:" + savePath;
             }
             catch
             {
@@ -161,9 +160,9 @@ namespace _3DWinner
                 Environment.Exit(0);
             }
         }
-        public void DownloadFile(string URL, string filename, ProgressBar prog, Label label1)
+        public void DownloadFile(string URL, string filename, ProgressBar prog, Label label)
         {
-            float num = 0f;
+            float percent = 0f;
             try
             {
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(URL);
@@ -176,21 +175,21 @@ namespace _3DWinner
                 using (Stream responseStream = httpWebResponse.GetResponseStream())
                 using (Stream stream = new FileStream(filename, FileMode.Create))
                 {
-                    long num2 = 0L;
-                    byte[] array = new byte[1024];
-                    int num3 = responseStream.Read(array, 0, array.Length);
-                    while (num3 > 0)
+                    long totalRead = 0L;
+                    byte[] buffer = new byte[1024];
+                    int bytesRead = responseStream.Read(buffer, 0, buffer.Length);
+                    while (bytesRead > 0)
                     {
-                        num2 = (long)num3 + num2;
+                        totalRead = bytesRead + totalRead;
                         Application.DoEvents();
-                        stream.Write(array, 0, num3);
+                        stream.Write(buffer, 0, bytesRead);
                         if (prog != null && contentLength > 0)
                         {
-                            prog.Value = (int)num2;
+                            prog.Value = (int)totalRead;
                         }
-                        num3 = responseStream.Read(array, 0, array.Length);
-                        num = (float)num2 / (float)contentLength * 100f;
-                        label1.Text = "当前更新进度：" + num + "%";
+                        bytesRead = responseStream.Read(buffer, 0, buffer.Length);
+                        percent = (float)totalRead / contentLength * 100f;
+                        label.Text = "当前更新进度：" + percent + "%";
                         Application.DoEvents();
                     }
                     this.timer1.Stop();
@@ -206,45 +205,44 @@ namespace _3DWinner
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
-            DateTime now = DateTime.Now;
-            TimeSpan timeSpan = now - this.oldtime;
+            TimeSpan timeSpan = DateTime.Now - this.oldtime;
             int hours = timeSpan.Hours;
             int minutes = timeSpan.Minutes;
             int seconds = timeSpan.Seconds;
-            string text = "";
-            string text2 = "";
-            string text3 = "";
+            string hoursText = "";
+            string minutesText = "";
+            string secondsText = "";
             if (hours.ToString().Length == 1)
             {
-                text = "0" + hours.ToString();
+                hoursText = "0" + hours.ToString();
             }
             else
             {
-                text = hours.ToString();
+                hoursText = hours.ToString();
             }
             if (minutes.ToString().Length == 1)
             {
-                text2 = "0" + minutes.ToString();
+                minutesText = "0" + minutes.ToString();
             }
             else
             {
-                text2 = minutes.ToString();
+                minutesText = minutes.ToString();
             }
             if (seconds.ToString().Length == 1)
             {
-                text3 = "0" + seconds.ToString();
+                secondsText = "0" + seconds.ToString();
             }
             else
             {
-                text3 = seconds.ToString();
+                secondsText = seconds.ToString();
             }
             this.time_lab.Text = string.Concat(new string[]
 			{
-				text,
+				hoursText,
 				":",
-				text2,
+				minutesText,
 				":",
-				text3
+				secondsText
 			});
         }
         private void guanbi_btn_Click(object sender, EventArgs e)
