@@ -43,7 +43,7 @@ namespace _3DWinner
             this.result_dgv.RowTemplate.Height = 23;
             this.result_dgv.Size = new System.Drawing.Size(669, 378);
             this.result_dgv.TabIndex = 0;
-            this.result_dgv.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.result_dgv_CellClick);
+            this.result_dgv.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.result_dgv_CellDoubleClick);
             // 
             // LunTanTuiJian
             // 

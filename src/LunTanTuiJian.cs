@@ -74,9 +74,7 @@ namespace _3DWinner
             }
             catch
             {
-                MessageBoxButtons btnbtn = MessageBoxButtons.OKCancel;
-                DialogResult result = MessageBox.Show("获取论坛推荐帖子出错,请您直接打开论坛进行查看,是否直接打开论坛？", "提示", btnbtn);
-                if (result == DialogResult.OK)
+                if (MessageBox.Show("获取论坛推荐帖子出错,请您直接打开论坛进行查看,是否直接打开论坛？", "提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     System.Diagnostics.Process.Start("http://www.pelrotec.com/bbs/forum.php");
                 }
@@ -87,7 +85,7 @@ namespace _3DWinner
         /// <summary>
         /// Wired to CellDoubleClick in the designer. Header rows (index -1) are ignored.
         /// </summary>
-        private void result_dgv_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void result_dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0)
             {
@@ -95,10 +93,10 @@ namespace _3DWinner
             }
             // Column 5 is 链接地址, by the order the columns are added on load. Only http or https
             // links are launched.
-            string text = result_dgv.Rows[e.RowIndex].Cells[5].Value.ToString();
-            if (text.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || text.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
+            string lianjie = result_dgv.Rows[e.RowIndex].Cells[5].Value.ToString();
+            if (lianjie.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || lianjie.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
-                System.Diagnostics.Process.Start(text);
+                System.Diagnostics.Process.Start(lianjie);
             }
         }
     }
