@@ -43,13 +43,13 @@ namespace _3DWinner
                 {
                     DataContractJsonSerializer js = new DataContractJsonSerializer(typeof(ChongZhi));
 
-                    ChongZhi obj= (ChongZhi)js.ReadObject(sm);
+                    ChongZhi chongZhi = (ChongZhi)js.ReadObject(sm);
 
-                    dr["编号"] = obj.ID;
-                    dr["用户名"] = obj.UserName;
-                    dr["充值金额"] = obj.JinEr;
-                    dr["充值方式"] = obj.FangShi;
-                    dr["时间"] = obj.ShiJian;
+                    dr["编号"] = chongZhi.ID;
+                    dr["用户名"] = chongZhi.UserName;
+                    dr["充值金额"] = chongZhi.JinEr;
+                    dr["充值方式"] = chongZhi.FangShi;
+                    dr["时间"] = chongZhi.ShiJian;
 
                     tb.Rows.Add(dr);
                 }

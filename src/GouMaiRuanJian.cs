@@ -32,27 +32,27 @@ namespace _3DWinner
             dt.Columns.Add("开始时间");
             dt.Columns.Add("结束时间");
             dt.Columns.Add("价格");
-            string dale = "{" + '\"' + "ds" + '\"' + ":[";
-            string dat = jspar.Replace(dale, "");
-            dat = dat.Replace("]}", "");
-            if (dat == "")
+            string headstr = "{" + '\"' + "ds" + '\"' + ":[";
+            string recstr = jspar.Replace(headstr, "");
+            recstr = recstr.Replace("]}", "");
+            if (recstr == "")
             {
                 return dt;
             }
-            string[] s = Regex.Split(dat, "},");
+            string[] s = Regex.Split(recstr, "},");
             for (int i = 0; i < s.Length; i++)
             {
                 DataRow dr = dt.NewRow();
                 string shuju = i < s.Length - 1 ? s[i] + "}" : s[i];
-                using (MemoryStream stream2 = new MemoryStream(Encoding.UTF8.GetBytes(shuju)))
+                using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(shuju)))
                 {
-                    DataContractJsonSerializer serializer2 = new DataContractJsonSerializer(typeof(GouMaiRuanJian));
-                    GouMaiRuanJian obj2 = (GouMaiRuanJian)serializer2.ReadObject(stream2);
-                    dr["编号"] = obj2.ID;
-                    dr["用户名"] = obj2.UserName;
-                    dr["开始时间"] = obj2.StartDate;
-                    dr["结束时间"] = obj2.EndDate;
-                    dr["价格"] = obj2.Price;
+                    DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(GouMaiRuanJian));
+                    GouMaiRuanJian gouMaiRuanJian = (GouMaiRuanJian)serializer.ReadObject(stream);
+                    dr["编号"] = gouMaiRuanJian.ID;
+                    dr["用户名"] = gouMaiRuanJian.UserName;
+                    dr["开始时间"] = gouMaiRuanJian.StartDate;
+                    dr["结束时间"] = gouMaiRuanJian.EndDate;
+                    dr["价格"] = gouMaiRuanJian.Price;
                     dt.Rows.Add(dr);
                 }
             }
