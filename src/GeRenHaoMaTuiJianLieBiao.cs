@@ -23,22 +23,21 @@ namespace _3DWinner
         /// </summary>
         private void GeRenHaoMaTuiJianLieBiao_Load(object sender, EventArgs e)
         {
-            System.Net.WebClient vWebClient = new System.Net.WebClient();
             // The response is never used; only the request itself is made.
-            string strH = vWebClient.DownloadString("http://www.pelrotec.com/3dxhq/GeRenHaoMaTuiJianLieBiao.aspx?tuijianren=" + this.username);
+            new System.Net.WebClient().DownloadString("http://www.pelrotec.com/3dxhq/GeRenHaoMaTuiJianLieBiao.aspx?tuijianren=" + this.username);
 
             XmlReaderSettings loadSettings = new XmlReaderSettings();
             loadSettings.DtdProcessing = DtdProcessing.Ignore;
 
-            XmlDocument tiaomaDoc = new XmlDocument();
+            XmlDocument yuanShiDoc = new XmlDocument();
             using (XmlReader loadReader = XmlReader.Create("http://www.pelrotec.com/3dxhq/ShareNo/publish/geren/no/yuanshi/" + username + ".xml", loadSettings))
             {
-                tiaomaDoc.Load(loadReader);
+                yuanShiDoc.Load(loadReader);
             }
             // Checked before deserializing, so the DataTable serializer only builds columns of
             // simple types.
-            CheckColumnTypes(tiaomaDoc);
-            StringReader stream = new StringReader(tiaomaDoc.OuterXml);
+            CheckColumnTypes(yuanShiDoc);
+            StringReader stream = new StringReader(yuanShiDoc.OuterXml);
             XmlReader reader = XmlReader.Create(stream);
             XmlSerializer ser = new XmlSerializer(typeof(DataTable));
             DataTable dtt = ser.Deserialize(reader) as DataTable;

@@ -60,11 +60,10 @@ namespace _3DWinner
         {
             try
             {
-                HtmlDocument doc = news_wb.Document;
                 // Clicks the page's own element with id yjfx. If the page has not loaded or lacks
                 // that element, the exception is swallowed and nothing happens.
-                HtmlElement hd = doc.GetElementById("yjfx");
-                hd.InvokeMember("click");
+                HtmlElement fenxiang = news_wb.Document.GetElementById("yjfx");
+                fenxiang.InvokeMember("click");
             }
             catch { }
         }

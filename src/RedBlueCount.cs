@@ -23,8 +23,7 @@ namespace _3DWinner
         /// </summary>
         private void RedBlueCount_Load(object sender, EventArgs e)
         {
-            System.Net.WebClient w = new WebClient();
-            w.DownloadString("http://www.pelrotec.com/3dxhq/GetTuiJianNo2.aspx?qihao=" + issue.Trim());
+            new WebClient().DownloadString("http://www.pelrotec.com/3dxhq/GetTuiJianNo2.aspx?qihao=" + issue.Trim());
             // Charts ten points taken from the TuiJianRedCount table, columns Red0 to Red9.
             RedBlue(red_chart, "TuiJianRedCount", "Red", 10);
         }
