@@ -17,13 +17,13 @@ namespace _3DWinner
     {
         public DateTime StartDate, EndDate;
         public Boolean ShiFouZhuCe;
-        public String username = null;
-        public String yue = null;
-        public String issue = null;
-        public String path = null;
-        public List<int> IssueNoList = null;
+        public String username = (String)null;
+        public String yue = (String)null;
+        public String issue = (String)null;
+        public String path = (String)null;
+        public List<int> IssueNoList = (List<int>)null;
 
-        public BuyInfoSoapClient buyinfo = null;
+        public BuyInfoSoapClient buyinfo = (BuyInfoSoapClient)null;
 
         public HaoMaTuiJianLieBiao()
         {
