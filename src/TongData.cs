@@ -308,7 +308,7 @@ namespace _3DWinner
             this.Controls.Add(this.biaoshi_lab);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.FormSystemBtnSet = AlSkin.AlForm.AlBaseForm.FormSystemBtn.btn_close;
+            this.FormSystemBtnSet = AlSkin.AlForm.AlBaseForm.FormSystemBtn.CloseBtn;
             this.Name = "TongData";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "同数据(www.pelrotec.com)";
